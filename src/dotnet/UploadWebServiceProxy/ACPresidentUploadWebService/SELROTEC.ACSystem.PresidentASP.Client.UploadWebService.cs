@@ -1,0 +1,594 @@
+namespace SELROTEC.ACSystem.PresidentASP.Client.UploadWebService {
+    using System.Xml.Serialization;
+    using System;
+    using System.Web.Services.Protocols;
+    using System.Diagnostics;
+    using System.Web.Services;
+    using System.ComponentModel;
+    using System.Data;
+    
+    
+    public partial class UploadDataSet : DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [Serializable()]
+        [XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class PA_T_PRESIDENTSTATUSDataTable : DataTable, System.Collections.IEnumerable {
+            private DataColumn columnCD_AO;
+            
+            private DataColumn columnCD_CPNY;
+            
+            private DataColumn columnCD_PRODUCT;
+            
+            private DataColumn columnCAT_RESTORESTATUS;
+            
+            private DataColumn columnYMDHMS_RESTORE;
+            
+            private DataColumn columnNM_DBSERVER;
+            
+            private DataColumn columnNM_INSTANCE;
+            
+            private DataColumn columnPATH_FULLBACKUPTEMP;
+            
+            private DataColumn columnPATH_DIFFBACKUPTEMP;
+            
+            private DataColumn columnYMDHMS_UPLOAD;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_T_PRESIDENTSTATUSDataTable() {
+                this.TableName = "PA_T_PRESIDENTSTATUS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PA_T_PRESIDENTSTATUSDataTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected PA_T_PRESIDENTSTATUSDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_AOColumn {
+                get {
+                    return this.columnCD_AO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_CPNYColumn {
+                get {
+                    return this.columnCD_CPNY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_PRODUCTColumn {
+                get {
+                    return this.columnCD_PRODUCT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CAT_RESTORESTATUSColumn {
+                get {
+                    return this.columnCAT_RESTORESTATUS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn YMDHMS_RESTOREColumn {
+                get {
+                    return this.columnYMDHMS_RESTORE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn NM_DBSERVERColumn {
+                get {
+                    return this.columnNM_DBSERVER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn NM_INSTANCEColumn {
+                get {
+                    return this.columnNM_INSTANCE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn PATH_FULLBACKUPTEMPColumn {
+                get {
+                    return this.columnPATH_FULLBACKUPTEMP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn PATH_DIFFBACKUPTEMPColumn {
+                get {
+                    return this.columnPATH_DIFFBACKUPTEMP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn YMDHMS_UPLOADColumn {
+                get {
+                    return this.columnYMDHMS_UPLOAD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_T_PRESIDENTSTATUSRow this[int index] {
+                get {
+                    return ((PA_T_PRESIDENTSTATUSRow)(this.Rows[index]));
+                }
+            }
+            
+            public event PA_T_PRESIDENTSTATUSRowChangeEventHandler PA_T_PRESIDENTSTATUSRowChanging;
+            
+            public event PA_T_PRESIDENTSTATUSRowChangeEventHandler PA_T_PRESIDENTSTATUSRowChanged;
+            
+            public event PA_T_PRESIDENTSTATUSRowChangeEventHandler PA_T_PRESIDENTSTATUSRowDeleting;
+            
+            public event PA_T_PRESIDENTSTATUSRowChangeEventHandler PA_T_PRESIDENTSTATUSRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddPA_T_PRESIDENTSTATUSRow(PA_T_PRESIDENTSTATUSRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_T_PRESIDENTSTATUSRow AddPA_T_PRESIDENTSTATUSRow(string CD_AO, string CD_CPNY, string CD_PRODUCT, int CAT_RESTORESTATUS, decimal YMDHMS_RESTORE, string NM_DBSERVER, string NM_INSTANCE, string PATH_FULLBACKUPTEMP, string PATH_DIFFBACKUPTEMP, decimal YMDHMS_UPLOAD) {
+                PA_T_PRESIDENTSTATUSRow rowPA_T_PRESIDENTSTATUSRow = ((PA_T_PRESIDENTSTATUSRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        CD_AO,
+                        CD_CPNY,
+                        CD_PRODUCT,
+                        CAT_RESTORESTATUS,
+                        YMDHMS_RESTORE,
+                        NM_DBSERVER,
+                        NM_INSTANCE,
+                        PATH_FULLBACKUPTEMP,
+                        PATH_DIFFBACKUPTEMP,
+                        YMDHMS_UPLOAD};
+                rowPA_T_PRESIDENTSTATUSRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowPA_T_PRESIDENTSTATUSRow);
+                return rowPA_T_PRESIDENTSTATUSRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_T_PRESIDENTSTATUSRow FindByCD_AOCD_CPNYCD_PRODUCT(string CD_AO, string CD_CPNY, string CD_PRODUCT) {
+                return ((PA_T_PRESIDENTSTATUSRow)(this.Rows.Find(new object[] {
+                            CD_AO,
+                            CD_CPNY,
+                            CD_PRODUCT})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                PA_T_PRESIDENTSTATUSDataTable cln = ((PA_T_PRESIDENTSTATUSDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataTable CreateInstance() {
+                return new PA_T_PRESIDENTSTATUSDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCD_AO = base.Columns["CD_AO"];
+                this.columnCD_CPNY = base.Columns["CD_CPNY"];
+                this.columnCD_PRODUCT = base.Columns["CD_PRODUCT"];
+                this.columnCAT_RESTORESTATUS = base.Columns["CAT_RESTORESTATUS"];
+                this.columnYMDHMS_RESTORE = base.Columns["YMDHMS_RESTORE"];
+                this.columnNM_DBSERVER = base.Columns["NM_DBSERVER"];
+                this.columnNM_INSTANCE = base.Columns["NM_INSTANCE"];
+                this.columnPATH_FULLBACKUPTEMP = base.Columns["PATH_FULLBACKUPTEMP"];
+                this.columnPATH_DIFFBACKUPTEMP = base.Columns["PATH_DIFFBACKUPTEMP"];
+                this.columnYMDHMS_UPLOAD = base.Columns["YMDHMS_UPLOAD"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCD_AO = new DataColumn("CD_AO", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_AO);
+                this.columnCD_CPNY = new DataColumn("CD_CPNY", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_CPNY);
+                this.columnCD_PRODUCT = new DataColumn("CD_PRODUCT", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_PRODUCT);
+                this.columnCAT_RESTORESTATUS = new DataColumn("CAT_RESTORESTATUS", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnCAT_RESTORESTATUS);
+                this.columnYMDHMS_RESTORE = new DataColumn("YMDHMS_RESTORE", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnYMDHMS_RESTORE);
+                this.columnNM_DBSERVER = new DataColumn("NM_DBSERVER", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnNM_DBSERVER);
+                this.columnNM_INSTANCE = new DataColumn("NM_INSTANCE", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnNM_INSTANCE);
+                this.columnPATH_FULLBACKUPTEMP = new DataColumn("PATH_FULLBACKUPTEMP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnPATH_FULLBACKUPTEMP);
+                this.columnPATH_DIFFBACKUPTEMP = new DataColumn("PATH_DIFFBACKUPTEMP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnPATH_DIFFBACKUPTEMP);
+                this.columnYMDHMS_UPLOAD = new DataColumn("YMDHMS_UPLOAD", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnYMDHMS_UPLOAD);
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
+                                this.columnCD_AO,
+                                this.columnCD_CPNY,
+                                this.columnCD_PRODUCT}, true));
+                this.columnCD_AO.AllowDBNull = false;
+                this.columnCD_AO.MaxLength = 5;
+                this.columnCD_CPNY.AllowDBNull = false;
+                this.columnCD_CPNY.MaxLength = 12;
+                this.columnCD_PRODUCT.AllowDBNull = false;
+                this.columnCD_PRODUCT.MaxLength = 8;
+                this.columnCAT_RESTORESTATUS.AllowDBNull = false;
+                this.columnYMDHMS_RESTORE.AllowDBNull = false;
+                this.columnNM_DBSERVER.AllowDBNull = false;
+                this.columnNM_DBSERVER.MaxLength = 15;
+                this.columnNM_INSTANCE.AllowDBNull = false;
+                this.columnNM_INSTANCE.MaxLength = 16;
+                this.columnPATH_FULLBACKUPTEMP.AllowDBNull = false;
+                this.columnPATH_FULLBACKUPTEMP.MaxLength = 260;
+                this.columnPATH_DIFFBACKUPTEMP.AllowDBNull = false;
+                this.columnPATH_DIFFBACKUPTEMP.MaxLength = 260;
+                this.columnYMDHMS_UPLOAD.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_T_PRESIDENTSTATUSRow NewPA_T_PRESIDENTSTATUSRow() {
+                return ((PA_T_PRESIDENTSTATUSRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PA_T_PRESIDENTSTATUSRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(PA_T_PRESIDENTSTATUSRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.PA_T_PRESIDENTSTATUSRowChanged != null)) {
+                    this.PA_T_PRESIDENTSTATUSRowChanged(this, new PA_T_PRESIDENTSTATUSRowChangeEvent(((PA_T_PRESIDENTSTATUSRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.PA_T_PRESIDENTSTATUSRowChanging != null)) {
+                    this.PA_T_PRESIDENTSTATUSRowChanging(this, new PA_T_PRESIDENTSTATUSRowChangeEvent(((PA_T_PRESIDENTSTATUSRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.PA_T_PRESIDENTSTATUSRowDeleted != null)) {
+                    this.PA_T_PRESIDENTSTATUSRowDeleted(this, new PA_T_PRESIDENTSTATUSRowChangeEvent(((PA_T_PRESIDENTSTATUSRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class PA_T_DOWNLOADSTATUSDataTable : DataTable, System.Collections.IEnumerable {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn PATH_FULLBACKUPTEMPColumn {
+                get {
+                    return this.columnPATH_FULLBACKUPTEMP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn PATH_DIFFBACKUPTEMPColumn {
+                get {
+                    return this.columnPATH_DIFFBACKUPTEMP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_T_DOWNLOADSTATUSRow this[int index] {
+                get {
+                    return ((PA_T_DOWNLOADSTATUSRow)(this.Rows[index]));
+                }
+            }
+
+            public event PA_T_DOWNLOADSTATUSRowChangeEventHandler PA_T_DOWNLOADSTATUSRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.dm += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.dm -= value;
+                }
+            }
+
+            public event PA_T_DOWNLOADSTATUSRowChangeEventHandler PA_T_DOWNLOADSTATUSRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.dn += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.dn -= value;
+                }
+            }
+
+            public event PA_T_DOWNLOADSTATUSRowChangeEventHandler PA_T_DOWNLOADSTATUSRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.dp += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.dp -= value;
+                }
+            }
+
+            public event PA_T_DOWNLOADSTATUSRowChangeEventHandler PA_T_DOWNLOADSTATUSRowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.dq += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.dq -= value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddPA_T_DOWNLOADSTATUSRow(PA_T_DOWNLOADSTATUSRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_T_DOWNLOADSTATUSRow AddPA_T_DOWNLOADSTATUSRow(string CD_AO, string CD_CPNY, string CD_PRODUCT, int CAT_DOWNLOADSTATUS, decimal YMDHMS_RESTORE, string PATH_FULLBACKUPTEMP, string PATH_DIFFBACKUPTEMP) {
+                PA_T_DOWNLOADSTATUSRow rowPA_T_DOWNLOADSTATUSRow = ((PA_T_DOWNLOADSTATUSRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        CD_AO,
+                        CD_CPNY,
+                        CD_PRODUCT,
+                        CAT_DOWNLOADSTATUS,
+                        YMDHMS_RESTORE,
+                        PATH_FULLBACKUPTEMP,
+                        PATH_DIFFBACKUPTEMP};
+                rowPA_T_DOWNLOADSTATUSRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowPA_T_DOWNLOADSTATUSRow);
+                return rowPA_T_DOWNLOADSTATUSRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_T_DOWNLOADSTATUSRow FindByCD_AOCD_CPNYCD_PRODUCT(string CD_AO, string CD_CPNY, string CD_PRODUCT) {
+                return ((PA_T_DOWNLOADSTATUSRow)(this.Rows.Find(new object[] {
+                            CD_AO,
+                            CD_CPNY,
+                            CD_PRODUCT})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                PA_T_DOWNLOADSTATUSDataTable cln = ((PA_T_DOWNLOADSTATUSDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataTable CreateInstance() {
+                return new PA_T_DOWNLOADSTATUSDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCD_AO = base.Columns["CD_AO"];
+                this.columnCD_CPNY = base.Columns["CD_CPNY"];
+                this.columnCD_PRODUCT = base.Columns["CD_PRODUCT"];
+                this.columnCAT_DOWNLOADSTATUS = base.Columns["CAT_DOWNLOADSTATUS"];
+                this.columnYMDHMS_RESTORE = base.Columns["YMDHMS_RESTORE"];
+                this.columnPATH_FULLBACKUPTEMP = base.Columns["PATH_FULLBACKUPTEMP"];
+                this.columnPATH_DIFFBACKUPTEMP = base.Columns["PATH_DIFFBACKUPTEMP"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCD_AO = new DataColumn("CD_AO", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_AO);
+                this.columnCD_CPNY = new DataColumn("CD_CPNY", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_CPNY);
+                this.columnCD_PRODUCT = new DataColumn("CD_PRODUCT", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_PRODUCT);
+                this.columnCAT_DOWNLOADSTATUS = new DataColumn("CAT_DOWNLOADSTATUS", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnCAT_DOWNLOADSTATUS);
+                this.columnYMDHMS_RESTORE = new DataColumn("YMDHMS_RESTORE", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnYMDHMS_RESTORE);
+                this.columnPATH_FULLBACKUPTEMP = new DataColumn("PATH_FULLBACKUPTEMP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnPATH_FULLBACKUPTEMP);
+                this.columnPATH_DIFFBACKUPTEMP = new DataColumn("PATH_DIFFBACKUPTEMP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnPATH_DIFFBACKUPTEMP);
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
+                                this.columnCD_AO,
+                                this.columnCD_CPNY,
+                                this.columnCD_PRODUCT}, true));
+                this.columnCD_AO.AllowDBNull = false;
+                this.columnCD_AO.MaxLength = 5;
+                this.columnCD_CPNY.AllowDBNull = false;
+                this.columnCD_CPNY.MaxLength = 12;
+                this.columnCD_PRODUCT.AllowDBNull = false;
+                this.columnCD_PRODUCT.MaxLength = 8;
+                this.columnCAT_DOWNLOADSTATUS.AllowDBNull = false;
+                this.columnYMDHMS_RESTORE.AllowDBNull = false;
+                this.columnPATH_FULLBACKUPTEMP.AllowDBNull = false;
+                this.columnPATH_FULLBACKUPTEMP.MaxLength = 260;
+                this.columnPATH_DIFFBACKUPTEMP.AllowDBNull = false;
+                this.columnPATH_DIFFBACKUPTEMP.MaxLength = 260;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_T_DOWNLOADSTATUSRow NewPA_T_DOWNLOADSTATUSRow() {
+                return ((PA_T_DOWNLOADSTATUSRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PA_T_DOWNLOADSTATUSRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(PA_T_DOWNLOADSTATUSRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.dn != null)) {
+                    this.dn(this, new PA_T_DOWNLOADSTATUSRowChangeEvent(((PA_T_DOWNLOADSTATUSRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.dm != null)) {
+                    this.dm(this, new PA_T_DOWNLOADSTATUSRowChangeEvent(((PA_T_DOWNLOADSTATUSRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.dq != null)) {
+                    this.dq(this, new PA_T_DOWNLOADSTATUSRowChangeEvent(((PA_T_DOWNLOADSTATUSRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.dp != null)) {
+                    this.dp(this, new PA_T_DOWNLOADSTATUSRowChangeEvent(((PA_T_DOWNLOADSTATUSRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemovePA_T_DOWNLOADSTATUSRow(PA_T_DOWNLOADSTATUSRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                UploadDataSet ds = new UploadDataSet();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "PA_T_DOWNLOADSTATUSDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+    }
+}
