@@ -6,6 +6,16 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadSettingWebService {
         public partial class PA_R_PRODUCT2PRODUCTGRDataTable : DataTable, global::System.Collections.IEnumerable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_R_PRODUCT2PRODUCTGRDataTable() {
+                this.TableName = "PA_R_PRODUCT2PRODUCTGR";
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
                 global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
@@ -828,5 +838,217 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadSettingWebService {
                 }
             }
         }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_M_PRODUCTRow : DataRow {
+            
+            private PA_M_PRODUCTDataTable tablePA_M_PRODUCT;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PA_M_PRODUCTRow(DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePA_M_PRODUCT = ((PA_M_PRODUCTDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CD_PRODUCT {
+                get {
+                    return ((string)(this[this.tablePA_M_PRODUCT.CD_PRODUCTColumn]));
+                }
+                set {
+                    this[this.tablePA_M_PRODUCT.CD_PRODUCTColumn] = value;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_I_MAILTEMPLATERow : DataRow {
+            
+            private PA_I_MAILTEMPLATEDataTable tablePA_I_MAILTEMPLATE;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PA_I_MAILTEMPLATERow(DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePA_I_MAILTEMPLATE = ((PA_I_MAILTEMPLATEDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SEQ_PRODUCTGR {
+                get {
+                    return ((int)(this[this.tablePA_I_MAILTEMPLATE.SEQ_PRODUCTGRColumn]));
+                }
+                set {
+                    this[this.tablePA_I_MAILTEMPLATE.SEQ_PRODUCTGRColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CAT_MESSAGE {
+                get {
+                    return ((int)(this[this.tablePA_I_MAILTEMPLATE.CAT_MESSAGEColumn]));
+                }
+                set {
+                    this[this.tablePA_I_MAILTEMPLATE.CAT_MESSAGEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MAIL_FROM {
+                get {
+                    return ((string)(this[this.tablePA_I_MAILTEMPLATE.MAIL_FROMColumn]));
+                }
+                set {
+                    this[this.tablePA_I_MAILTEMPLATE.MAIL_FROMColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DISPNAME {
+                get {
+                    return ((string)(this[this.tablePA_I_MAILTEMPLATE.DISPNAMEColumn]));
+                }
+                set {
+                    this[this.tablePA_I_MAILTEMPLATE.DISPNAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SUBJECT {
+                get {
+                    return ((string)(this[this.tablePA_I_MAILTEMPLATE.SUBJECTColumn]));
+                }
+                set {
+                    this[this.tablePA_I_MAILTEMPLATE.SUBJECTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BODY {
+                get {
+                    return ((string)(this[this.tablePA_I_MAILTEMPLATE.BODYColumn]));
+                }
+                set {
+                    this[this.tablePA_I_MAILTEMPLATE.BODYColumn] = value;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_C_PRESIDENTRow : DataRow {
+            
+            private PA_C_PRESIDENTDataTable tablePA_C_PRESIDENT;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PA_C_PRESIDENTRow(DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePA_C_PRESIDENT = ((PA_C_PRESIDENTDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CD_AO {
+                get {
+                    return ((string)(this[this.tablePA_C_PRESIDENT.CD_AOColumn]));
+                }
+                set {
+                    this[this.tablePA_C_PRESIDENT.CD_AOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CD_CPNY {
+                get {
+                    return ((string)(this[this.tablePA_C_PRESIDENT.CD_CPNYColumn]));
+                }
+                set {
+                    this[this.tablePA_C_PRESIDENT.CD_CPNYColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SEQ_PRODUCTGR {
+                get {
+                    return ((int)(this[this.tablePA_C_PRESIDENT.SEQ_PRODUCTGRColumn]));
+                }
+                set {
+                    this[this.tablePA_C_PRESIDENT.SEQ_PRODUCTGRColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal IS_USEPRESIDENTASP {
+                get {
+                    return ((decimal)(this[this.tablePA_C_PRESIDENT.IS_USEPRESIDENTASPColumn]));
+                }
+                set {
+                    this[this.tablePA_C_PRESIDENT.IS_USEPRESIDENTASPColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_I_MAILTEMPLATERowChangeEvent : global::System.EventArgs {
+            
+            private PA_I_MAILTEMPLATERow eventRow;
+            
+            private DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_I_MAILTEMPLATERowChangeEvent(PA_I_MAILTEMPLATERow row, DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_I_MAILTEMPLATERow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_C_PRESIDENTRowChangeEvent : global::System.EventArgs {
+            
+            private PA_C_PRESIDENTRow eventRow;
+            
+            private DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_C_PRESIDENTRowChangeEvent(PA_C_PRESIDENTRow row, DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_C_PRESIDENTRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        public delegate void PA_I_MAILTEMPLATERowChangeEventHandler(object sender, PA_I_MAILTEMPLATERowChangeEvent e);
+        
+        public delegate void PA_C_PRESIDENTRowChangeEventHandler(object sender, PA_C_PRESIDENTRowChangeEvent e);
     }
 }

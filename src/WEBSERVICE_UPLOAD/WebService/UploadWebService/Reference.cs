@@ -22,6 +22,79 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadWebService {
         [Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PA_T_BCPFILESTATUSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnCD_AO;
+            
+            private global::System.Data.DataColumn columnCD_CPNY;
+            
+            private global::System.Data.DataColumn columnCD_PRODUCT;
+            
+            private global::System.Data.DataColumn columnCAT_MAKEBCPFILESTATUS;
+            
+            private global::System.Data.DataColumn columnNM_DBSERVER;
+            
+            private global::System.Data.DataColumn columnNM_INSTANCE;
+            
+            private global::System.Data.DataColumn columnPATH_BCPFILETEMP;
+            
+            private global::System.Data.DataColumn columnCAT_BACKUPDATA;
+            
+            private PA_T_BCPFILESTATUSRowChangeEventHandler el;
+            
+            private PA_T_BCPFILESTATUSRowChangeEventHandler em;
+            
+            private PA_T_BCPFILESTATUSRowChangeEventHandler en;
+            
+            private PA_T_BCPFILESTATUSRowChangeEventHandler eo;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_T_BCPFILESTATUSDataTable() {
+                this.TableName = "PA_T_BCPFILESTATUS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CD_AOColumn {
+                get {
+                    return this.columnCD_AO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CD_CPNYColumn {
+                get {
+                    return this.columnCD_CPNY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CD_PRODUCTColumn {
+                get {
+                    return this.columnCD_PRODUCT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CAT_MAKEBCPFILESTATUSColumn {
+                get {
+                    return this.columnCAT_MAKEBCPFILESTATUS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NM_DBSERVERColumn {
+                get {
+                    return this.columnNM_DBSERVER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NM_INSTANCEColumn {
+                get {
+                    return this.columnNM_INSTANCE;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PATH_BCPFILETEMPColumn {

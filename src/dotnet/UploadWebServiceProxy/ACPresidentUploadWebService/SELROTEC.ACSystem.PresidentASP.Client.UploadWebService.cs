@@ -311,6 +311,70 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadWebService {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class PA_T_DOWNLOADSTATUSDataTable : DataTable, System.Collections.IEnumerable {
+            private DataColumn columnCD_AO;
+
+            private DataColumn columnCD_CPNY;
+
+            private DataColumn columnCD_PRODUCT;
+
+            private DataColumn columnCAT_DOWNLOADSTATUS;
+
+            private DataColumn columnYMDHMS_RESTORE;
+
+            private DataColumn columnPATH_FULLBACKUPTEMP;
+
+            private DataColumn columnPATH_DIFFBACKUPTEMP;
+
+            private PA_T_DOWNLOADSTATUSRowChangeEventHandler dm;
+
+            private PA_T_DOWNLOADSTATUSRowChangeEventHandler dn;
+
+            private PA_T_DOWNLOADSTATUSRowChangeEventHandler dp;
+
+            private PA_T_DOWNLOADSTATUSRowChangeEventHandler dq;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_T_DOWNLOADSTATUSDataTable() {
+                this.TableName = "PA_T_DOWNLOADSTATUS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_AOColumn {
+                get {
+                    return this.columnCD_AO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_CPNYColumn {
+                get {
+                    return this.columnCD_CPNY;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_PRODUCTColumn {
+                get {
+                    return this.columnCD_PRODUCT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CAT_DOWNLOADSTATUSColumn {
+                get {
+                    return this.columnCAT_DOWNLOADSTATUS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn YMDHMS_RESTOREColumn {
+                get {
+                    return this.columnYMDHMS_RESTORE;
+                }
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataColumn PATH_FULLBACKUPTEMPColumn {
@@ -588,6 +652,977 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadWebService {
                 }
                 xs.Add(dsSchema);
                 return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_T_UPLOADSTATUSDataTable : DataTable {
+            private DataColumn columnCD_AO;
+            
+            private DataColumn columnCD_CPNY;
+            
+            private DataColumn columnCD_PRODUCT;
+            
+            private DataColumn columnYMDHMS_UPLOAD;
+            
+            private DataColumn columnCAT_UPLOADSTATUS;
+            
+            private DataColumn columnPATH_FULLBACKUP;
+            
+            private DataColumn columnHASH_FULLBACKUP;
+            
+            private DataColumn columnXML_FULLBACKUP;
+            
+            private DataColumn columnPATH_DIFFBACKUP;
+            
+            private DataColumn columnHASH_DIFFBACKUP;
+            
+            private DataColumn columnXML_DIFFBACKUP;
+            
+            private DataColumn columnPATH_FULLBACKUPTEMP;
+            
+            private DataColumn columnPATH_DIFFBACKUPTEMP;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_T_UPLOADSTATUSDataTable() {
+                this.TableName = "PA_T_UPLOADSTATUS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_AOColumn {
+                get {
+                    return this.columnCD_AO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_CPNYColumn {
+                get {
+                    return this.columnCD_CPNY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_PRODUCTColumn {
+                get {
+                    return this.columnCD_PRODUCT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn YMDHMS_UPLOADColumn {
+                get {
+                    return this.columnYMDHMS_UPLOAD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CAT_UPLOADSTATUSColumn {
+                get {
+                    return this.columnCAT_UPLOADSTATUS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn PATH_FULLBACKUPColumn {
+                get {
+                    return this.columnPATH_FULLBACKUP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn HASH_FULLBACKUPColumn {
+                get {
+                    return this.columnHASH_FULLBACKUP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn XML_FULLBACKUPColumn {
+                get {
+                    return this.columnXML_FULLBACKUP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn PATH_DIFFBACKUPColumn {
+                get {
+                    return this.columnPATH_DIFFBACKUP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn HASH_DIFFBACKUPColumn {
+                get {
+                    return this.columnHASH_DIFFBACKUP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn XML_DIFFBACKUPColumn {
+                get {
+                    return this.columnXML_DIFFBACKUP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn PATH_FULLBACKUPTEMPColumn {
+                get {
+                    return this.columnPATH_FULLBACKUPTEMP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn PATH_DIFFBACKUPTEMPColumn {
+                get {
+                    return this.columnPATH_DIFFBACKUPTEMP;
+                }
+            }
+            
+            public event PA_T_UPLOADSTATUSRowChangeEventHandler PA_T_UPLOADSTATUSRowChanging;
+            
+            public event PA_T_UPLOADSTATUSRowChangeEventHandler PA_T_UPLOADSTATUSRowChanged;
+            
+            public event PA_T_UPLOADSTATUSRowChangeEventHandler PA_T_UPLOADSTATUSRowDeleting;
+            
+            public event PA_T_UPLOADSTATUSRowChangeEventHandler PA_T_UPLOADSTATUSRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCD_AO = new DataColumn("CD_AO", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_AO);
+                this.columnCD_CPNY = new DataColumn("CD_CPNY", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_CPNY);
+                this.columnCD_PRODUCT = new DataColumn("CD_PRODUCT", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_PRODUCT);
+                this.columnYMDHMS_UPLOAD = new DataColumn("YMDHMS_UPLOAD", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnYMDHMS_UPLOAD);
+                this.columnCAT_UPLOADSTATUS = new DataColumn("CAT_UPLOADSTATUS", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnCAT_UPLOADSTATUS);
+                this.columnPATH_FULLBACKUP = new DataColumn("PATH_FULLBACKUP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnPATH_FULLBACKUP);
+                this.columnHASH_FULLBACKUP = new DataColumn("HASH_FULLBACKUP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnHASH_FULLBACKUP);
+                this.columnXML_FULLBACKUP = new DataColumn("XML_FULLBACKUP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnXML_FULLBACKUP);
+                this.columnPATH_DIFFBACKUP = new DataColumn("PATH_DIFFBACKUP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnPATH_DIFFBACKUP);
+                this.columnHASH_DIFFBACKUP = new DataColumn("HASH_DIFFBACKUP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnHASH_DIFFBACKUP);
+                this.columnXML_DIFFBACKUP = new DataColumn("XML_DIFFBACKUP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnXML_DIFFBACKUP);
+                this.columnPATH_FULLBACKUPTEMP = new DataColumn("PATH_FULLBACKUPTEMP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnPATH_FULLBACKUPTEMP);
+                this.columnPATH_DIFFBACKUPTEMP = new DataColumn("PATH_DIFFBACKUPTEMP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnPATH_DIFFBACKUPTEMP);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PA_T_UPLOADSTATUSRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(PA_T_UPLOADSTATUSRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.PA_T_UPLOADSTATUSRowChanged != null)) {
+                    this.PA_T_UPLOADSTATUSRowChanged(this, new PA_T_UPLOADSTATUSRowChangeEvent(((PA_T_UPLOADSTATUSRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.PA_T_UPLOADSTATUSRowChanging != null)) {
+                    this.PA_T_UPLOADSTATUSRowChanging(this, new PA_T_UPLOADSTATUSRowChangeEvent(((PA_T_UPLOADSTATUSRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.PA_T_UPLOADSTATUSRowDeleted != null)) {
+                    this.PA_T_UPLOADSTATUSRowDeleted(this, new PA_T_UPLOADSTATUSRowChangeEvent(((PA_T_UPLOADSTATUSRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.PA_T_UPLOADSTATUSRowDeleting != null)) {
+                    this.PA_T_UPLOADSTATUSRowDeleting(this, new PA_T_UPLOADSTATUSRowChangeEvent(((PA_T_UPLOADSTATUSRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_M_BACKUPSERVICEDataTable : DataTable {
+            private DataColumn columnCD_AO;
+            
+            private DataColumn columnCD_CPNY;
+            
+            private DataColumn columnCD_PRODUCT;
+            
+            private DataColumn columnYMDHMS_UPLOAD;
+            
+            private DataColumn columnFILE_FULLBACKUP;
+            
+            private DataColumn columnHASH_FULLBACKUP;
+            
+            private DataColumn columnXML_FULLBACKUP;
+            
+            private DataColumn columnFILE_DIFFBACKUP;
+            
+            private DataColumn columnHASH_DIFFBACKUP;
+            
+            private DataColumn columnXML_DIFFBACKUP;
+            
+            private DataColumn columnDBVERSION;
+            
+            private DataColumn columnOSLISENCE;
+            
+            private DataColumn columnNM_CPNY;
+            
+            private DataColumn columnGUID_PC;
+            
+            private DataColumn columnSIZE_BACKUP_FULL;
+            
+            private DataColumn columnSIZE_BACKUP_DIFF;
+            
+            private DataColumn columnCAT_BACKUPDATA;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_M_BACKUPSERVICEDataTable() {
+                this.TableName = "PA_M_BACKUPSERVICE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_AOColumn {
+                get {
+                    return this.columnCD_AO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_CPNYColumn {
+                get {
+                    return this.columnCD_CPNY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_PRODUCTColumn {
+                get {
+                    return this.columnCD_PRODUCT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn YMDHMS_UPLOADColumn {
+                get {
+                    return this.columnYMDHMS_UPLOAD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn FILE_FULLBACKUPColumn {
+                get {
+                    return this.columnFILE_FULLBACKUP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn HASH_FULLBACKUPColumn {
+                get {
+                    return this.columnHASH_FULLBACKUP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn XML_FULLBACKUPColumn {
+                get {
+                    return this.columnXML_FULLBACKUP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn FILE_DIFFBACKUPColumn {
+                get {
+                    return this.columnFILE_DIFFBACKUP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn HASH_DIFFBACKUPColumn {
+                get {
+                    return this.columnHASH_DIFFBACKUP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn XML_DIFFBACKUPColumn {
+                get {
+                    return this.columnXML_DIFFBACKUP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn DBVERSIONColumn {
+                get {
+                    return this.columnDBVERSION;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn OSLISENCEColumn {
+                get {
+                    return this.columnOSLISENCE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn NM_CPNYColumn {
+                get {
+                    return this.columnNM_CPNY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn GUID_PCColumn {
+                get {
+                    return this.columnGUID_PC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn SIZE_BACKUP_FULLColumn {
+                get {
+                    return this.columnSIZE_BACKUP_FULL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn SIZE_BACKUP_DIFFColumn {
+                get {
+                    return this.columnSIZE_BACKUP_DIFF;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CAT_BACKUPDATAColumn {
+                get {
+                    return this.columnCAT_BACKUPDATA;
+                }
+            }
+            
+            public event PA_M_BACKUPSERVICERowChangeEventHandler PA_M_BACKUPSERVICERowChanging;
+            
+            public event PA_M_BACKUPSERVICERowChangeEventHandler PA_M_BACKUPSERVICERowChanged;
+            
+            public event PA_M_BACKUPSERVICERowChangeEventHandler PA_M_BACKUPSERVICERowDeleting;
+            
+            public event PA_M_BACKUPSERVICERowChangeEventHandler PA_M_BACKUPSERVICERowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCD_AO = new DataColumn("CD_AO", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_AO);
+                this.columnCD_CPNY = new DataColumn("CD_CPNY", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_CPNY);
+                this.columnCD_PRODUCT = new DataColumn("CD_PRODUCT", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_PRODUCT);
+                this.columnYMDHMS_UPLOAD = new DataColumn("YMDHMS_UPLOAD", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnYMDHMS_UPLOAD);
+                this.columnFILE_FULLBACKUP = new DataColumn("FILE_FULLBACKUP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnFILE_FULLBACKUP);
+                this.columnHASH_FULLBACKUP = new DataColumn("HASH_FULLBACKUP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnHASH_FULLBACKUP);
+                this.columnXML_FULLBACKUP = new DataColumn("XML_FULLBACKUP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnXML_FULLBACKUP);
+                this.columnFILE_DIFFBACKUP = new DataColumn("FILE_DIFFBACKUP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnFILE_DIFFBACKUP);
+                this.columnHASH_DIFFBACKUP = new DataColumn("HASH_DIFFBACKUP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnHASH_DIFFBACKUP);
+                this.columnXML_DIFFBACKUP = new DataColumn("XML_DIFFBACKUP", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnXML_DIFFBACKUP);
+                this.columnDBVERSION = new DataColumn("DBVERSION", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnDBVERSION);
+                this.columnOSLISENCE = new DataColumn("OSLISENCE", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnOSLISENCE);
+                this.columnNM_CPNY = new DataColumn("NM_CPNY", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnNM_CPNY);
+                this.columnGUID_PC = new DataColumn("GUID_PC", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnGUID_PC);
+                this.columnSIZE_BACKUP_FULL = new DataColumn("SIZE_BACKUP_FULL", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnSIZE_BACKUP_FULL);
+                this.columnSIZE_BACKUP_DIFF = new DataColumn("SIZE_BACKUP_DIFF", typeof(long), null, MappingType.Element);
+                base.Columns.Add(this.columnSIZE_BACKUP_DIFF);
+                this.columnCAT_BACKUPDATA = new DataColumn("CAT_BACKUPDATA", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnCAT_BACKUPDATA);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PA_M_BACKUPSERVICERow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(PA_M_BACKUPSERVICERow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.PA_M_BACKUPSERVICERowChanged != null)) {
+                    this.PA_M_BACKUPSERVICERowChanged(this, new PA_M_BACKUPSERVICERowChangeEvent(((PA_M_BACKUPSERVICERow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.PA_M_BACKUPSERVICERowChanging != null)) {
+                    this.PA_M_BACKUPSERVICERowChanging(this, new PA_M_BACKUPSERVICERowChangeEvent(((PA_M_BACKUPSERVICERow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.PA_M_BACKUPSERVICERowDeleted != null)) {
+                    this.PA_M_BACKUPSERVICERowDeleted(this, new PA_M_BACKUPSERVICERowChangeEvent(((PA_M_BACKUPSERVICERow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.PA_M_BACKUPSERVICERowDeleting != null)) {
+                    this.PA_M_BACKUPSERVICERowDeleting(this, new PA_M_BACKUPSERVICERowChangeEvent(((PA_M_BACKUPSERVICERow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_M_GUIDPRODUCTDataTable : DataTable {
+            private DataColumn columnCD_AO;
+            
+            private DataColumn columnCD_CPNY;
+            
+            private DataColumn columnCD_PRODUCT;
+            
+            private DataColumn columnGUID_PWD;
+            
+            private DataColumn columnIS_DELETEBACKUPSTATUS;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_M_GUIDPRODUCTDataTable() {
+                this.TableName = "PA_M_GUIDPRODUCT";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_AOColumn {
+                get {
+                    return this.columnCD_AO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_CPNYColumn {
+                get {
+                    return this.columnCD_CPNY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_PRODUCTColumn {
+                get {
+                    return this.columnCD_PRODUCT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn GUID_PWDColumn {
+                get {
+                    return this.columnGUID_PWD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn IS_DELETEBACKUPSTATUSColumn {
+                get {
+                    return this.columnIS_DELETEBACKUPSTATUS;
+                }
+            }
+            
+            public event PA_M_GUIDPRODUCTRowChangeEventHandler PA_M_GUIDPRODUCTRowChanging;
+            
+            public event PA_M_GUIDPRODUCTRowChangeEventHandler PA_M_GUIDPRODUCTRowChanged;
+            
+            public event PA_M_GUIDPRODUCTRowChangeEventHandler PA_M_GUIDPRODUCTRowDeleting;
+            
+            public event PA_M_GUIDPRODUCTRowChangeEventHandler PA_M_GUIDPRODUCTRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCD_AO = new DataColumn("CD_AO", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_AO);
+                this.columnCD_CPNY = new DataColumn("CD_CPNY", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_CPNY);
+                this.columnCD_PRODUCT = new DataColumn("CD_PRODUCT", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_PRODUCT);
+                this.columnGUID_PWD = new DataColumn("GUID_PWD", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnGUID_PWD);
+                this.columnIS_DELETEBACKUPSTATUS = new DataColumn("IS_DELETEBACKUPSTATUS", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnIS_DELETEBACKUPSTATUS);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PA_M_GUIDPRODUCTRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(PA_M_GUIDPRODUCTRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.PA_M_GUIDPRODUCTRowChanged != null)) {
+                    this.PA_M_GUIDPRODUCTRowChanged(this, new PA_M_GUIDPRODUCTRowChangeEvent(((PA_M_GUIDPRODUCTRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.PA_M_GUIDPRODUCTRowChanging != null)) {
+                    this.PA_M_GUIDPRODUCTRowChanging(this, new PA_M_GUIDPRODUCTRowChangeEvent(((PA_M_GUIDPRODUCTRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.PA_M_GUIDPRODUCTRowDeleted != null)) {
+                    this.PA_M_GUIDPRODUCTRowDeleted(this, new PA_M_GUIDPRODUCTRowChangeEvent(((PA_M_GUIDPRODUCTRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.PA_M_GUIDPRODUCTRowDeleting != null)) {
+                    this.PA_M_GUIDPRODUCTRowDeleting(this, new PA_M_GUIDPRODUCTRowChangeEvent(((PA_M_GUIDPRODUCTRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_M_CPNYDataTable : DataTable {
+            private DataColumn columnIS_BUYBACKUPLICENSE;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_M_CPNYDataTable() {
+                this.TableName = "PA_M_CPNY";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn IS_BUYBACKUPLICENSEColumn {
+                get {
+                    return this.columnIS_BUYBACKUPLICENSE;
+                }
+            }
+            
+            public event PA_M_CPNYRowChangeEventHandler PA_M_CPNYRowChanging;
+            
+            public event PA_M_CPNYRowChangeEventHandler PA_M_CPNYRowChanged;
+            
+            public event PA_M_CPNYRowChangeEventHandler PA_M_CPNYRowDeleting;
+            
+            public event PA_M_CPNYRowChangeEventHandler PA_M_CPNYRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnIS_BUYBACKUPLICENSE = new DataColumn("IS_BUYBACKUPLICENSE", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnIS_BUYBACKUPLICENSE);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PA_M_CPNYRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(PA_M_CPNYRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.PA_M_CPNYRowChanged != null)) {
+                    this.PA_M_CPNYRowChanged(this, new PA_M_CPNYRowChangeEvent(((PA_M_CPNYRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.PA_M_CPNYRowChanging != null)) {
+                    this.PA_M_CPNYRowChanging(this, new PA_M_CPNYRowChangeEvent(((PA_M_CPNYRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.PA_M_CPNYRowDeleted != null)) {
+                    this.PA_M_CPNYRowDeleted(this, new PA_M_CPNYRowChangeEvent(((PA_M_CPNYRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.PA_M_CPNYRowDeleting != null)) {
+                    this.PA_M_CPNYRowDeleting(this, new PA_M_CPNYRowChangeEvent(((PA_M_CPNYRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_M_PRODUCTDataTable : DataTable {
+            private DataColumn columnCD_PRODUCT;
+            
+            private DataColumn columnIS_HOJIN;
+            
+            private DataColumn columnIS_KEIRIKBN;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_M_PRODUCTDataTable() {
+                this.TableName = "PA_M_PRODUCT";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_PRODUCTColumn {
+                get {
+                    return this.columnCD_PRODUCT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn IS_HOJINColumn {
+                get {
+                    return this.columnIS_HOJIN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn IS_KEIRIKBNColumn {
+                get {
+                    return this.columnIS_KEIRIKBN;
+                }
+            }
+            
+            public event PA_M_PRODUCTRowChangeEventHandler PA_M_PRODUCTRowChanging;
+            
+            public event PA_M_PRODUCTRowChangeEventHandler PA_M_PRODUCTRowChanged;
+            
+            public event PA_M_PRODUCTRowChangeEventHandler PA_M_PRODUCTRowDeleting;
+            
+            public event PA_M_PRODUCTRowChangeEventHandler PA_M_PRODUCTRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCD_PRODUCT = new DataColumn("CD_PRODUCT", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_PRODUCT);
+                this.columnIS_HOJIN = new DataColumn("IS_HOJIN", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnIS_HOJIN);
+                this.columnIS_KEIRIKBN = new DataColumn("IS_KEIRIKBN", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnIS_KEIRIKBN);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PA_M_PRODUCTRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(PA_M_PRODUCTRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.PA_M_PRODUCTRowChanged != null)) {
+                    this.PA_M_PRODUCTRowChanged(this, new PA_M_PRODUCTRowChangeEvent(((PA_M_PRODUCTRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.PA_M_PRODUCTRowChanging != null)) {
+                    this.PA_M_PRODUCTRowChanging(this, new PA_M_PRODUCTRowChangeEvent(((PA_M_PRODUCTRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.PA_M_PRODUCTRowDeleted != null)) {
+                    this.PA_M_PRODUCTRowDeleted(this, new PA_M_PRODUCTRowChangeEvent(((PA_M_PRODUCTRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.PA_M_PRODUCTRowDeleting != null)) {
+                    this.PA_M_PRODUCTRowDeleting(this, new PA_M_PRODUCTRowChangeEvent(((PA_M_PRODUCTRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_R_CPNY2CPNY_MAXDataTable : DataTable {
+            private DataColumn columnMAX_YM_MONTH;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_R_CPNY2CPNY_MAXDataTable() {
+                this.TableName = "PA_R_CPNY2CPNY_MAX";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn MAX_YM_MONTHColumn {
+                get {
+                    return this.columnMAX_YM_MONTH;
+                }
+            }
+            
+            public event PA_R_CPNY2CPNY_MAXRowChangeEventHandler PA_R_CPNY2CPNY_MAXRowChanging;
+            
+            public event PA_R_CPNY2CPNY_MAXRowChangeEventHandler PA_R_CPNY2CPNY_MAXRowChanged;
+            
+            public event PA_R_CPNY2CPNY_MAXRowChangeEventHandler PA_R_CPNY2CPNY_MAXRowDeleting;
+            
+            public event PA_R_CPNY2CPNY_MAXRowChangeEventHandler PA_R_CPNY2CPNY_MAXRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnMAX_YM_MONTH = new DataColumn("MAX_YM_MONTH", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnMAX_YM_MONTH);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PA_R_CPNY2CPNY_MAXRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(PA_R_CPNY2CPNY_MAXRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.PA_R_CPNY2CPNY_MAXRowChanged != null)) {
+                    this.PA_R_CPNY2CPNY_MAXRowChanged(this, new PA_R_CPNY2CPNY_MAXRowChangeEvent(((PA_R_CPNY2CPNY_MAXRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.PA_R_CPNY2CPNY_MAXRowChanging != null)) {
+                    this.PA_R_CPNY2CPNY_MAXRowChanging(this, new PA_R_CPNY2CPNY_MAXRowChangeEvent(((PA_R_CPNY2CPNY_MAXRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.PA_R_CPNY2CPNY_MAXRowDeleted != null)) {
+                    this.PA_R_CPNY2CPNY_MAXRowDeleted(this, new PA_R_CPNY2CPNY_MAXRowChangeEvent(((PA_R_CPNY2CPNY_MAXRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.PA_R_CPNY2CPNY_MAXRowDeleting != null)) {
+                    this.PA_R_CPNY2CPNY_MAXRowDeleting(this, new PA_R_CPNY2CPNY_MAXRowChangeEvent(((PA_R_CPNY2CPNY_MAXRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_R_CPNY2CPNYDataTable : DataTable {
+            private DataColumn columnYM_MONTH;
+            
+            private DataColumn columnCD_AO;
+            
+            private DataColumn columnCD_CPNY_FROM;
+            
+            private DataColumn columnIS_CPNY_FROM_HOJIN;
+            
+            private DataColumn columnCD_CPNY_TO;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PA_R_CPNY2CPNYDataTable() {
+                this.TableName = "PA_R_CPNY2CPNY";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn YM_MONTHColumn {
+                get {
+                    return this.columnYM_MONTH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_AOColumn {
+                get {
+                    return this.columnCD_AO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_CPNY_FROMColumn {
+                get {
+                    return this.columnCD_CPNY_FROM;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn IS_CPNY_FROM_HOJINColumn {
+                get {
+                    return this.columnIS_CPNY_FROM_HOJIN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_CPNY_TOColumn {
+                get {
+                    return this.columnCD_CPNY_TO;
+                }
+            }
+            
+            public event PA_R_CPNY2CPNYRowChangeEventHandler PA_R_CPNY2CPNYRowChanging;
+            
+            public event PA_R_CPNY2CPNYRowChangeEventHandler PA_R_CPNY2CPNYRowChanged;
+            
+            public event PA_R_CPNY2CPNYRowChangeEventHandler PA_R_CPNY2CPNYRowDeleting;
+            
+            public event PA_R_CPNY2CPNYRowChangeEventHandler PA_R_CPNY2CPNYRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnYM_MONTH = new DataColumn("YM_MONTH", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnYM_MONTH);
+                this.columnCD_AO = new DataColumn("CD_AO", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_AO);
+                this.columnCD_CPNY_FROM = new DataColumn("CD_CPNY_FROM", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_CPNY_FROM);
+                this.columnIS_CPNY_FROM_HOJIN = new DataColumn("IS_CPNY_FROM_HOJIN", typeof(decimal), null, MappingType.Element);
+                base.Columns.Add(this.columnIS_CPNY_FROM_HOJIN);
+                this.columnCD_CPNY_TO = new DataColumn("CD_CPNY_TO", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnCD_CPNY_TO);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PA_R_CPNY2CPNYRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(PA_R_CPNY2CPNYRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.PA_R_CPNY2CPNYRowChanged != null)) {
+                    this.PA_R_CPNY2CPNYRowChanged(this, new PA_R_CPNY2CPNYRowChangeEvent(((PA_R_CPNY2CPNYRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.PA_R_CPNY2CPNYRowChanging != null)) {
+                    this.PA_R_CPNY2CPNYRowChanging(this, new PA_R_CPNY2CPNYRowChangeEvent(((PA_R_CPNY2CPNYRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.PA_R_CPNY2CPNYRowDeleted != null)) {
+                    this.PA_R_CPNY2CPNYRowDeleted(this, new PA_R_CPNY2CPNYRowChangeEvent(((PA_R_CPNY2CPNYRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.PA_R_CPNY2CPNYRowDeleting != null)) {
+                    this.PA_R_CPNY2CPNYRowDeleting(this, new PA_R_CPNY2CPNYRowChangeEvent(((PA_R_CPNY2CPNYRow)(e.Row)), e.Action));
+                }
             }
         }
     }

@@ -21,6 +21,131 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadSettingWebService {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class PA_M_USERDataTable : DataTable, System.Collections.IEnumerable {
+            private DataColumn columnSEQ_USER;
+            
+            private DataColumn columnEMAIL;
+            
+            private DataColumn columnHASH_PWD;
+            
+            private DataColumn columnIS_CAN_LOGIN;
+            
+            private DataColumn columnIS_FIRSTTIME_LOGIN;
+            
+            private DataColumn columnYMDHMS_LOGINFAIL;
+            
+            private DataColumn columnCNT_LOGINFAIL;
+            
+            private DataColumn columnIS_FORCECHANGE_PSWD;
+            
+            private DataColumn columnYMDHMS_CHANGE_PSWD;
+            
+            [DebuggerNonUserCodeAttribute()]
+            public PA_M_USERDataTable() {
+                this.TableName = "PA_M_USER";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn SEQ_USERColumn {
+                get {
+                    return this.columnSEQ_USER;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn EMAILColumn {
+                get {
+                    return this.columnEMAIL;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn HASH_PWDColumn {
+                get {
+                    return this.columnHASH_PWD;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn IS_CAN_LOGINColumn {
+                get {
+                    return this.columnIS_CAN_LOGIN;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn IS_FIRSTTIME_LOGINColumn {
+                get {
+                    return this.columnIS_FIRSTTIME_LOGIN;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn YMDHMS_LOGINFAILColumn {
+                get {
+                    return this.columnYMDHMS_LOGINFAIL;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CNT_LOGINFAILColumn {
+                get {
+                    return this.columnCNT_LOGINFAIL;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn IS_FORCECHANGE_PSWDColumn {
+                get {
+                    return this.columnIS_FORCECHANGE_PSWD;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn YMDHMS_CHANGE_PSWDColumn {
+                get {
+                    return this.columnYMDHMS_CHANGE_PSWD;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public virtual System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSEQ_USER = new DataColumn("SEQ_USER", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSEQ_USER);
+                this.columnEMAIL = new DataColumn("EMAIL", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEMAIL);
+                this.columnHASH_PWD = new DataColumn("HASH_PWD", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHASH_PWD);
+                this.columnIS_CAN_LOGIN = new DataColumn("IS_CAN_LOGIN", typeof(decimal), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIS_CAN_LOGIN);
+                this.columnIS_FIRSTTIME_LOGIN = new DataColumn("IS_FIRSTTIME_LOGIN", typeof(decimal), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIS_FIRSTTIME_LOGIN);
+                this.columnYMDHMS_LOGINFAIL = new DataColumn("YMDHMS_LOGINFAIL", typeof(decimal), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYMDHMS_LOGINFAIL);
+                this.columnCNT_LOGINFAIL = new DataColumn("CNT_LOGINFAIL", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCNT_LOGINFAIL);
+                this.columnIS_FORCECHANGE_PSWD = new DataColumn("IS_FORCECHANGE_PSWD", typeof(decimal), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIS_FORCECHANGE_PSWD);
+                this.columnYMDHMS_CHANGE_PSWD = new DataColumn("YMDHMS_CHANGE_PSWD", typeof(decimal), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYMDHMS_CHANGE_PSWD);
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PA_M_USERRow(builder);
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(PA_M_USERRow);
+            }
             
             [DebuggerNonUserCodeAttribute()]
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
@@ -589,6 +714,835 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadSettingWebService {
                 if ((this.PA_C_PRESIDENTRowChanging != null)) {
                     this.PA_C_PRESIDENTRowChanging(this, new PA_C_PRESIDENTRowChangeEvent(((PA_C_PRESIDENTRow)(e.Row)), e.Action));
                 }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_T_UPLOADSTATUSDataTable : DataTable {
+            private DataColumn columnCD_AO;
+            
+            private DataColumn columnCD_CPNY;
+            
+            private DataColumn columnCD_PRODUCT;
+            
+            private DataColumn columnYMDHMS_UPLOAD;
+            
+            private DataColumn columnCAT_UPLOADSTATUS;
+            
+            private DataColumn columnPATH_FULLBACKUP;
+            
+            private DataColumn columnHASH_FULLBACKUP;
+            
+            private DataColumn columnXML_FULLBACKUP;
+            
+            private DataColumn columnPATH_DIFFBACKUP;
+            
+            private DataColumn columnHASH_DIFFBACKUP;
+            
+            private DataColumn columnXML_DIFFBACKUP;
+            
+            private DataColumn columnPATH_FULLBACKUPTEMP;
+            
+            private DataColumn columnPATH_DIFFBACKUPTEMP;
+            
+            [DebuggerNonUserCodeAttribute()]
+            public PA_T_UPLOADSTATUSDataTable() {
+                this.TableName = "PA_T_UPLOADSTATUS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_AOColumn {
+                get {
+                    return this.columnCD_AO;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_CPNYColumn {
+                get {
+                    return this.columnCD_CPNY;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_PRODUCTColumn {
+                get {
+                    return this.columnCD_PRODUCT;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn YMDHMS_UPLOADColumn {
+                get {
+                    return this.columnYMDHMS_UPLOAD;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CAT_UPLOADSTATUSColumn {
+                get {
+                    return this.columnCAT_UPLOADSTATUS;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn PATH_FULLBACKUPColumn {
+                get {
+                    return this.columnPATH_FULLBACKUP;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn HASH_FULLBACKUPColumn {
+                get {
+                    return this.columnHASH_FULLBACKUP;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn XML_FULLBACKUPColumn {
+                get {
+                    return this.columnXML_FULLBACKUP;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn PATH_DIFFBACKUPColumn {
+                get {
+                    return this.columnPATH_DIFFBACKUP;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn HASH_DIFFBACKUPColumn {
+                get {
+                    return this.columnHASH_DIFFBACKUP;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn XML_DIFFBACKUPColumn {
+                get {
+                    return this.columnXML_DIFFBACKUP;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn PATH_FULLBACKUPTEMPColumn {
+                get {
+                    return this.columnPATH_FULLBACKUPTEMP;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn PATH_DIFFBACKUPTEMPColumn {
+                get {
+                    return this.columnPATH_DIFFBACKUPTEMP;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCD_AO = new DataColumn("CD_AO", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCD_AO);
+                this.columnCD_CPNY = new DataColumn("CD_CPNY", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCD_CPNY);
+                this.columnCD_PRODUCT = new DataColumn("CD_PRODUCT", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCD_PRODUCT);
+                this.columnYMDHMS_UPLOAD = new DataColumn("YMDHMS_UPLOAD", typeof(decimal), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYMDHMS_UPLOAD);
+                this.columnCAT_UPLOADSTATUS = new DataColumn("CAT_UPLOADSTATUS", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCAT_UPLOADSTATUS);
+                this.columnPATH_FULLBACKUP = new DataColumn("PATH_FULLBACKUP", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPATH_FULLBACKUP);
+                this.columnHASH_FULLBACKUP = new DataColumn("HASH_FULLBACKUP", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHASH_FULLBACKUP);
+                this.columnXML_FULLBACKUP = new DataColumn("XML_FULLBACKUP", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnXML_FULLBACKUP);
+                this.columnPATH_DIFFBACKUP = new DataColumn("PATH_DIFFBACKUP", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPATH_DIFFBACKUP);
+                this.columnHASH_DIFFBACKUP = new DataColumn("HASH_DIFFBACKUP", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHASH_DIFFBACKUP);
+                this.columnXML_DIFFBACKUP = new DataColumn("XML_DIFFBACKUP", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnXML_DIFFBACKUP);
+                this.columnPATH_FULLBACKUPTEMP = new DataColumn("PATH_FULLBACKUPTEMP", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPATH_FULLBACKUPTEMP);
+                this.columnPATH_DIFFBACKUPTEMP = new DataColumn("PATH_DIFFBACKUPTEMP", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPATH_DIFFBACKUPTEMP);
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PA_T_UPLOADSTATUSRow(builder);
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(PA_T_UPLOADSTATUSRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_M_BACKUPSERVICEDataTable : DataTable {
+            private DataColumn columnCD_AO;
+            
+            private DataColumn columnCD_CPNY;
+            
+            private DataColumn columnCD_PRODUCT;
+            
+            private DataColumn columnYMDHMS_UPLOAD;
+            
+            private DataColumn columnFILE_FULLBACKUP;
+            
+            private DataColumn columnHASH_FULLBACKUP;
+            
+            private DataColumn columnFILE_DIFFBACKUP;
+            
+            private DataColumn columnHASH_DIFFBACKUP;
+            
+            private DataColumn columnXML_DIFFBACKUP;
+            
+            private DataColumn columnDBVERSION;
+            
+            private DataColumn columnOSLISENCE;
+            
+            private DataColumn columnXML_FULLBACKUP;
+            
+            private DataColumn columnNM_CPNY;
+            
+            private DataColumn columnGUID_PC;
+            
+            private DataColumn columnSIZE_BACKUP_FULL;
+            
+            private DataColumn columnSIZE_BACKUP_DIFF;
+            
+            [DebuggerNonUserCodeAttribute()]
+            public PA_M_BACKUPSERVICEDataTable() {
+                this.TableName = "PA_M_BACKUPSERVICE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_AOColumn {
+                get {
+                    return this.columnCD_AO;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_CPNYColumn {
+                get {
+                    return this.columnCD_CPNY;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_PRODUCTColumn {
+                get {
+                    return this.columnCD_PRODUCT;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn YMDHMS_UPLOADColumn {
+                get {
+                    return this.columnYMDHMS_UPLOAD;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn FILE_FULLBACKUPColumn {
+                get {
+                    return this.columnFILE_FULLBACKUP;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn HASH_FULLBACKUPColumn {
+                get {
+                    return this.columnHASH_FULLBACKUP;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn FILE_DIFFBACKUPColumn {
+                get {
+                    return this.columnFILE_DIFFBACKUP;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn HASH_DIFFBACKUPColumn {
+                get {
+                    return this.columnHASH_DIFFBACKUP;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn XML_DIFFBACKUPColumn {
+                get {
+                    return this.columnXML_DIFFBACKUP;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn DBVERSIONColumn {
+                get {
+                    return this.columnDBVERSION;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn OSLISENCEColumn {
+                get {
+                    return this.columnOSLISENCE;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn XML_FULLBACKUPColumn {
+                get {
+                    return this.columnXML_FULLBACKUP;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn NM_CPNYColumn {
+                get {
+                    return this.columnNM_CPNY;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn GUID_PCColumn {
+                get {
+                    return this.columnGUID_PC;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn SIZE_BACKUP_FULLColumn {
+                get {
+                    return this.columnSIZE_BACKUP_FULL;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn SIZE_BACKUP_DIFFColumn {
+                get {
+                    return this.columnSIZE_BACKUP_DIFF;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCD_AO = new DataColumn("CD_AO", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCD_AO);
+                this.columnCD_CPNY = new DataColumn("CD_CPNY", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCD_CPNY);
+                this.columnCD_PRODUCT = new DataColumn("CD_PRODUCT", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCD_PRODUCT);
+                this.columnYMDHMS_UPLOAD = new DataColumn("YMDHMS_UPLOAD", typeof(decimal), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYMDHMS_UPLOAD);
+                this.columnFILE_FULLBACKUP = new DataColumn("FILE_FULLBACKUP", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFILE_FULLBACKUP);
+                this.columnHASH_FULLBACKUP = new DataColumn("HASH_FULLBACKUP", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHASH_FULLBACKUP);
+                this.columnFILE_DIFFBACKUP = new DataColumn("FILE_DIFFBACKUP", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFILE_DIFFBACKUP);
+                this.columnHASH_DIFFBACKUP = new DataColumn("HASH_DIFFBACKUP", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHASH_DIFFBACKUP);
+                this.columnXML_DIFFBACKUP = new DataColumn("XML_DIFFBACKUP", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnXML_DIFFBACKUP);
+                this.columnDBVERSION = new DataColumn("DBVERSION", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDBVERSION);
+                this.columnOSLISENCE = new DataColumn("OSLISENCE", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOSLISENCE);
+                this.columnXML_FULLBACKUP = new DataColumn("XML_FULLBACKUP", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnXML_FULLBACKUP);
+                this.columnNM_CPNY = new DataColumn("NM_CPNY", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNM_CPNY);
+                this.columnGUID_PC = new DataColumn("GUID_PC", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGUID_PC);
+                this.columnSIZE_BACKUP_FULL = new DataColumn("SIZE_BACKUP_FULL", typeof(long), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIZE_BACKUP_FULL);
+                this.columnSIZE_BACKUP_DIFF = new DataColumn("SIZE_BACKUP_DIFF", typeof(long), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIZE_BACKUP_DIFF);
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PA_M_BACKUPSERVICERow(builder);
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(PA_M_BACKUPSERVICERow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_M_GUIDPRODUCTDataTable : DataTable {
+            private DataColumn columnCD_AO;
+            
+            private DataColumn columnCD_CPNY;
+            
+            private DataColumn columnGUID_PWD;
+            
+            private DataColumn columnCD_PRODUCT;
+            
+            private DataColumn columnIS_DELETEBACKUPSTATUS;
+            
+            [DebuggerNonUserCodeAttribute()]
+            public PA_M_GUIDPRODUCTDataTable() {
+                this.TableName = "PA_M_GUIDPRODUCT";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_AOColumn {
+                get {
+                    return this.columnCD_AO;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_CPNYColumn {
+                get {
+                    return this.columnCD_CPNY;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn GUID_PWDColumn {
+                get {
+                    return this.columnGUID_PWD;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_PRODUCTColumn {
+                get {
+                    return this.columnCD_PRODUCT;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn IS_DELETEBACKUPSTATUSColumn {
+                get {
+                    return this.columnIS_DELETEBACKUPSTATUS;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCD_AO = new DataColumn("CD_AO", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCD_AO);
+                this.columnCD_CPNY = new DataColumn("CD_CPNY", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCD_CPNY);
+                this.columnGUID_PWD = new DataColumn("GUID_PWD", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGUID_PWD);
+                this.columnCD_PRODUCT = new DataColumn("CD_PRODUCT", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCD_PRODUCT);
+                this.columnIS_DELETEBACKUPSTATUS = new DataColumn("IS_DELETEBACKUPSTATUS", typeof(decimal), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIS_DELETEBACKUPSTATUS);
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PA_M_GUIDPRODUCTRow(builder);
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(PA_M_GUIDPRODUCTRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_M_PRODUCTDataTable : DataTable {
+            private DataColumn columnCD_PRODUCT;
+            
+            [DebuggerNonUserCodeAttribute()]
+            public PA_M_PRODUCTDataTable() {
+                this.TableName = "PA_M_PRODUCT";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_PRODUCTColumn {
+                get {
+                    return this.columnCD_PRODUCT;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCD_PRODUCT = new DataColumn("CD_PRODUCT", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCD_PRODUCT);
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PA_M_PRODUCTRow(builder);
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(PA_M_PRODUCTRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_I_CRYPTDataTable : DataTable {
+            private DataColumn columnSEQ_CRYPT;
+            
+            private DataColumn columnCRYPTKEY;
+            
+            private DataColumn columnCRYPTIV;
+            
+            private DataColumn columnDAYS;
+            
+            [DebuggerNonUserCodeAttribute()]
+            public PA_I_CRYPTDataTable() {
+                this.TableName = "PA_I_CRYPT";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn SEQ_CRYPTColumn {
+                get {
+                    return this.columnSEQ_CRYPT;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CRYPTKEYColumn {
+                get {
+                    return this.columnCRYPTKEY;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CRYPTIVColumn {
+                get {
+                    return this.columnCRYPTIV;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn DAYSColumn {
+                get {
+                    return this.columnDAYS;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSEQ_CRYPT = new DataColumn("SEQ_CRYPT", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSEQ_CRYPT);
+                this.columnCRYPTKEY = new DataColumn("CRYPTKEY", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCRYPTKEY);
+                this.columnCRYPTIV = new DataColumn("CRYPTIV", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCRYPTIV);
+                this.columnDAYS = new DataColumn("DAYS", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDAYS);
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PA_I_CRYPTRow(builder);
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(PA_I_CRYPTRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_T_PRESIDENTSTATUSDataTable : DataTable {
+            private DataColumn columnCD_AO;
+            
+            private DataColumn columnCD_CPNY;
+            
+            private DataColumn columnCD_PRODUCT;
+            
+            private DataColumn columnCAT_RESTORESTATUS;
+            
+            private DataColumn columnYMDHMS_RESTORE;
+            
+            private DataColumn columnNM_DBSERVER;
+            
+            private DataColumn columnNM_INSTANCE;
+            
+            private DataColumn columnPATH_FULLBACKUPTEMP;
+            
+            private DataColumn columnPATH_DIFFBACKUPTEMP;
+            
+            private DataColumn columnYMDHMS_UPLOAD;
+            
+            [DebuggerNonUserCodeAttribute()]
+            public PA_T_PRESIDENTSTATUSDataTable() {
+                this.TableName = "PA_T_PRESIDENTSTATUS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_AOColumn {
+                get {
+                    return this.columnCD_AO;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_CPNYColumn {
+                get {
+                    return this.columnCD_CPNY;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_PRODUCTColumn {
+                get {
+                    return this.columnCD_PRODUCT;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CAT_RESTORESTATUSColumn {
+                get {
+                    return this.columnCAT_RESTORESTATUS;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn YMDHMS_RESTOREColumn {
+                get {
+                    return this.columnYMDHMS_RESTORE;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn NM_DBSERVERColumn {
+                get {
+                    return this.columnNM_DBSERVER;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn NM_INSTANCEColumn {
+                get {
+                    return this.columnNM_INSTANCE;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn PATH_FULLBACKUPTEMPColumn {
+                get {
+                    return this.columnPATH_FULLBACKUPTEMP;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn PATH_DIFFBACKUPTEMPColumn {
+                get {
+                    return this.columnPATH_DIFFBACKUPTEMP;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn YMDHMS_UPLOADColumn {
+                get {
+                    return this.columnYMDHMS_UPLOAD;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCD_AO = new DataColumn("CD_AO", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCD_AO);
+                this.columnCD_CPNY = new DataColumn("CD_CPNY", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCD_CPNY);
+                this.columnCD_PRODUCT = new DataColumn("CD_PRODUCT", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCD_PRODUCT);
+                this.columnCAT_RESTORESTATUS = new DataColumn("CAT_RESTORESTATUS", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCAT_RESTORESTATUS);
+                this.columnYMDHMS_RESTORE = new DataColumn("YMDHMS_RESTORE", typeof(decimal), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYMDHMS_RESTORE);
+                this.columnNM_DBSERVER = new DataColumn("NM_DBSERVER", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNM_DBSERVER);
+                this.columnNM_INSTANCE = new DataColumn("NM_INSTANCE", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNM_INSTANCE);
+                this.columnPATH_FULLBACKUPTEMP = new DataColumn("PATH_FULLBACKUPTEMP", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPATH_FULLBACKUPTEMP);
+                this.columnPATH_DIFFBACKUPTEMP = new DataColumn("PATH_DIFFBACKUPTEMP", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPATH_DIFFBACKUPTEMP);
+                this.columnYMDHMS_UPLOAD = new DataColumn("YMDHMS_UPLOAD", typeof(decimal), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYMDHMS_UPLOAD);
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PA_T_PRESIDENTSTATUSRow(builder);
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(PA_T_PRESIDENTSTATUSRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class CNT_USERAUTHDataTable : DataTable {
+            private DataColumn columnCNT_USERAUTH;
+            
+            [DebuggerNonUserCodeAttribute()]
+            public CNT_USERAUTHDataTable() {
+                this.TableName = "CNT_USERAUTH";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CNT_USERAUTHColumn {
+                get {
+                    return this.columnCNT_USERAUTH;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCNT_USERAUTH = new DataColumn("CNT_USERAUTH", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCNT_USERAUTH);
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new CNT_USERAUTHRow(builder);
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(CNT_USERAUTHRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PA_M_USERAUTHDataTable : DataTable {
+            private DataColumn columnSEQ_USER;
+            
+            private DataColumn columnCD_AO;
+            
+            private DataColumn columnCD_CPNY;
+            
+            private DataColumn columnSEQ_PRODUCTGR;
+            
+            private DataColumn columnIS_ADMIN;
+            
+            [DebuggerNonUserCodeAttribute()]
+            public PA_M_USERAUTHDataTable() {
+                this.TableName = "PA_M_USERAUTH";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn SEQ_USERColumn {
+                get {
+                    return this.columnSEQ_USER;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_AOColumn {
+                get {
+                    return this.columnCD_AO;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn CD_CPNYColumn {
+                get {
+                    return this.columnCD_CPNY;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn SEQ_PRODUCTGRColumn {
+                get {
+                    return this.columnSEQ_PRODUCTGR;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn IS_ADMINColumn {
+                get {
+                    return this.columnIS_ADMIN;
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSEQ_USER = new DataColumn("SEQ_USER", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSEQ_USER);
+                this.columnCD_AO = new DataColumn("CD_AO", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCD_AO);
+                this.columnCD_CPNY = new DataColumn("CD_CPNY", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCD_CPNY);
+                this.columnSEQ_PRODUCTGR = new DataColumn("SEQ_PRODUCTGR", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSEQ_PRODUCTGR);
+                this.columnIS_ADMIN = new DataColumn("IS_ADMIN", typeof(decimal), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIS_ADMIN);
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PA_M_USERAUTHRow(builder);
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(PA_M_USERAUTHRow);
             }
         }
     }
