@@ -15,6 +15,206 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadWebService {
     [global::System.Xml.Serialization.XmlRootAttribute("UploadDataSet")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class UploadDataSet : global::System.Data.DataSet {
+        private PA_T_UPLOADSTATUSDataTable tablePA_T_UPLOADSTATUS;
+        
+        private PA_M_BACKUPSERVICEDataTable tablePA_M_BACKUPSERVICE;
+        
+        private PA_M_GUIDPRODUCTDataTable tablePA_M_GUIDPRODUCT;
+        
+        private PA_T_DOWNLOADSTATUSDataTable tablePA_T_DOWNLOADSTATUS;
+        
+        private PA_T_PRESIDENTSTATUSDataTable tablePA_T_PRESIDENTSTATUS;
+        
+        private PA_M_CPNYDataTable tablePA_M_CPNY;
+        
+        private PA_M_PRODUCTDataTable tablePA_M_PRODUCT;
+        
+        private PA_R_CPNY2CPNY_MAXDataTable tablePA_R_CPNY2CPNY_MAX;
+        
+        private PA_R_CPNY2CPNYDataTable tablePA_R_CPNY2CPNY;
+        
+        private PA_T_BCPFILESTATUSDataTable tablePA_T_BCPFILESTATUS;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public UploadDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PA_T_UPLOADSTATUSDataTable PA_T_UPLOADSTATUS {
+            get {
+                return this.tablePA_T_UPLOADSTATUS;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PA_M_BACKUPSERVICEDataTable PA_M_BACKUPSERVICE {
+            get {
+                return this.tablePA_M_BACKUPSERVICE;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PA_M_GUIDPRODUCTDataTable PA_M_GUIDPRODUCT {
+            get {
+                return this.tablePA_M_GUIDPRODUCT;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PA_T_DOWNLOADSTATUSDataTable PA_T_DOWNLOADSTATUS {
+            get {
+                return this.tablePA_T_DOWNLOADSTATUS;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PA_T_PRESIDENTSTATUSDataTable PA_T_PRESIDENTSTATUS {
+            get {
+                return this.tablePA_T_PRESIDENTSTATUS;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PA_M_CPNYDataTable PA_M_CPNY {
+            get {
+                return this.tablePA_M_CPNY;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PA_M_PRODUCTDataTable PA_M_PRODUCT {
+            get {
+                return this.tablePA_M_PRODUCT;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PA_R_CPNY2CPNY_MAXDataTable PA_R_CPNY2CPNY_MAX {
+            get {
+                return this.tablePA_R_CPNY2CPNY_MAX;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PA_R_CPNY2CPNYDataTable PA_R_CPNY2CPNY {
+            get {
+                return this.tablePA_R_CPNY2CPNY;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PA_T_BCPFILESTATUSDataTable PA_T_BCPFILESTATUS {
+            get {
+                return this.tablePA_T_BCPFILESTATUS;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "UploadDataSet";
+            this.Namespace = "http://tempuri.org/UploadDataSet.xsd";
+            this.tablePA_T_UPLOADSTATUS = new PA_T_UPLOADSTATUSDataTable();
+            base.Tables.Add(this.tablePA_T_UPLOADSTATUS);
+            this.tablePA_M_BACKUPSERVICE = new PA_M_BACKUPSERVICEDataTable();
+            base.Tables.Add(this.tablePA_M_BACKUPSERVICE);
+            this.tablePA_M_GUIDPRODUCT = new PA_M_GUIDPRODUCTDataTable();
+            base.Tables.Add(this.tablePA_M_GUIDPRODUCT);
+            this.tablePA_T_DOWNLOADSTATUS = new PA_T_DOWNLOADSTATUSDataTable();
+            base.Tables.Add(this.tablePA_T_DOWNLOADSTATUS);
+            this.tablePA_T_PRESIDENTSTATUS = new PA_T_PRESIDENTSTATUSDataTable();
+            base.Tables.Add(this.tablePA_T_PRESIDENTSTATUS);
+            this.tablePA_M_CPNY = new PA_M_CPNYDataTable();
+            base.Tables.Add(this.tablePA_M_CPNY);
+            this.tablePA_M_PRODUCT = new PA_M_PRODUCTDataTable();
+            base.Tables.Add(this.tablePA_M_PRODUCT);
+            this.tablePA_R_CPNY2CPNY_MAX = new PA_R_CPNY2CPNY_MAXDataTable();
+            base.Tables.Add(this.tablePA_R_CPNY2CPNY_MAX);
+            this.tablePA_R_CPNY2CPNY = new PA_R_CPNY2CPNYDataTable();
+            base.Tables.Add(this.tablePA_R_CPNY2CPNY);
+            this.tablePA_T_BCPFILESTATUS = new PA_T_BCPFILESTATUSDataTable();
+            base.Tables.Add(this.tablePA_T_BCPFILESTATUS);
+            this.Relations.Add(new global::System.Data.DataRelation("FK_PA_M_GUIDPRODUCT_PA_M_PRODUCT", new global::System.Data.DataColumn[] {
+                        this.tablePA_M_PRODUCT.CD_PRODUCTColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePA_M_GUIDPRODUCT.CD_PRODUCTColumn}, false));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            UploadDataSet ds = new UploadDataSet();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>

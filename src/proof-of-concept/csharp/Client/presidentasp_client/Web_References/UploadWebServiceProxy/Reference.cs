@@ -17,6 +17,189 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadSettingWebService {
     ///表示型付き DataSet。
     ///</summary>
     public partial class UploadSettingDataSet : DataSet {
+        private PA_R_PRODUCT2PRODUCTGRDataTable tablePA_R_PRODUCT2PRODUCTGR;
+        
+        private PA_T_UPLOADSTATUSDataTable tablePA_T_UPLOADSTATUS;
+        
+        private PA_M_BACKUPSERVICEDataTable tablePA_M_BACKUPSERVICE;
+        
+        private PA_M_GUIDPRODUCTDataTable tablePA_M_GUIDPRODUCT;
+        
+        private PA_M_PRODUCTDataTable tablePA_M_PRODUCT;
+        
+        private PA_I_CRYPTDataTable tablePA_I_CRYPT;
+        
+        private PA_T_PRESIDENTSTATUSDataTable tablePA_T_PRESIDENTSTATUS;
+        
+        private CNT_USERAUTHDataTable tableCNT_USERAUTH;
+        
+        private PA_M_USERAUTHDataTable tablePA_M_USERAUTH;
+        
+        private PA_M_USERDataTable tablePA_M_USER;
+        
+        private PA_I_MAILTEMPLATEDataTable tablePA_I_MAILTEMPLATE;
+        
+        private PA_C_PRESIDENTDataTable tablePA_C_PRESIDENT;
+        
+        [DebuggerNonUserCodeAttribute()]
+        public UploadSettingDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public PA_R_PRODUCT2PRODUCTGRDataTable PA_R_PRODUCT2PRODUCTGR {
+            get {
+                return this.tablePA_R_PRODUCT2PRODUCTGR;
+            }
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public PA_T_UPLOADSTATUSDataTable PA_T_UPLOADSTATUS {
+            get {
+                return this.tablePA_T_UPLOADSTATUS;
+            }
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public PA_M_BACKUPSERVICEDataTable PA_M_BACKUPSERVICE {
+            get {
+                return this.tablePA_M_BACKUPSERVICE;
+            }
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public PA_M_GUIDPRODUCTDataTable PA_M_GUIDPRODUCT {
+            get {
+                return this.tablePA_M_GUIDPRODUCT;
+            }
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public PA_M_PRODUCTDataTable PA_M_PRODUCT {
+            get {
+                return this.tablePA_M_PRODUCT;
+            }
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public PA_I_CRYPTDataTable PA_I_CRYPT {
+            get {
+                return this.tablePA_I_CRYPT;
+            }
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public PA_T_PRESIDENTSTATUSDataTable PA_T_PRESIDENTSTATUS {
+            get {
+                return this.tablePA_T_PRESIDENTSTATUS;
+            }
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public CNT_USERAUTHDataTable CNT_USERAUTH {
+            get {
+                return this.tableCNT_USERAUTH;
+            }
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public PA_M_USERAUTHDataTable PA_M_USERAUTH {
+            get {
+                return this.tablePA_M_USERAUTH;
+            }
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public PA_M_USERDataTable PA_M_USER {
+            get {
+                return this.tablePA_M_USER;
+            }
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public PA_I_MAILTEMPLATEDataTable PA_I_MAILTEMPLATE {
+            get {
+                return this.tablePA_I_MAILTEMPLATE;
+            }
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public PA_C_PRESIDENTDataTable PA_C_PRESIDENT {
+            get {
+                return this.tablePA_C_PRESIDENT;
+            }
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        protected override XmlSchema GetSchemaSerializable() {
+            System.IO.MemoryStream stream = new System.IO.MemoryStream();
+            this.WriteXmlSchema(new System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return XmlSchema.Read(new System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "UploadSettingDataSet";
+            this.Namespace = "http://tempuri.org/UploadSettingDataSet.xsd";
+            this.tablePA_R_PRODUCT2PRODUCTGR = new PA_R_PRODUCT2PRODUCTGRDataTable();
+            base.Tables.Add(this.tablePA_R_PRODUCT2PRODUCTGR);
+            this.tablePA_T_UPLOADSTATUS = new PA_T_UPLOADSTATUSDataTable();
+            base.Tables.Add(this.tablePA_T_UPLOADSTATUS);
+            this.tablePA_M_BACKUPSERVICE = new PA_M_BACKUPSERVICEDataTable();
+            base.Tables.Add(this.tablePA_M_BACKUPSERVICE);
+            this.tablePA_M_GUIDPRODUCT = new PA_M_GUIDPRODUCTDataTable();
+            base.Tables.Add(this.tablePA_M_GUIDPRODUCT);
+            this.tablePA_M_PRODUCT = new PA_M_PRODUCTDataTable();
+            base.Tables.Add(this.tablePA_M_PRODUCT);
+            this.tablePA_I_CRYPT = new PA_I_CRYPTDataTable();
+            base.Tables.Add(this.tablePA_I_CRYPT);
+            this.tablePA_T_PRESIDENTSTATUS = new PA_T_PRESIDENTSTATUSDataTable();
+            base.Tables.Add(this.tablePA_T_PRESIDENTSTATUS);
+            this.tableCNT_USERAUTH = new CNT_USERAUTHDataTable();
+            base.Tables.Add(this.tableCNT_USERAUTH);
+            this.tablePA_M_USERAUTH = new PA_M_USERAUTHDataTable();
+            base.Tables.Add(this.tablePA_M_USERAUTH);
+            this.tablePA_M_USER = new PA_M_USERDataTable();
+            base.Tables.Add(this.tablePA_M_USER);
+            this.tablePA_I_MAILTEMPLATE = new PA_I_MAILTEMPLATEDataTable();
+            base.Tables.Add(this.tablePA_I_MAILTEMPLATE);
+            this.tablePA_C_PRESIDENT = new PA_C_PRESIDENTDataTable();
+            base.Tables.Add(this.tablePA_C_PRESIDENT);
+            this.Relations.Add(new DataRelation("FK_PA_M_GUIDPRODUCT_PA_M_PRODUCT", new DataColumn[] {
+                        this.tablePA_M_PRODUCT.CD_PRODUCTColumn}, new DataColumn[] {
+                        this.tablePA_M_GUIDPRODUCT.CD_PRODUCTColumn}, false));
+            this.Relations.Add(new DataRelation("FK_PA_M_USERAUTH_PA_M_USER", new DataColumn[] {
+                        this.tablePA_M_USER.SEQ_USERColumn}, new DataColumn[] {
+                        this.tablePA_M_USERAUTH.SEQ_USERColumn}, false));
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -714,6 +897,84 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadSettingWebService {
                 if ((this.PA_C_PRESIDENTRowChanging != null)) {
                     this.PA_C_PRESIDENTRowChanging(this, new PA_C_PRESIDENTRowChangeEvent(((PA_C_PRESIDENTRow)(e.Row)), e.Action));
                 }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.PA_C_PRESIDENTRowDeleted != null)) {
+                    this.PA_C_PRESIDENTRowDeleted(this, new PA_C_PRESIDENTRowChangeEvent(((PA_C_PRESIDENTRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.PA_C_PRESIDENTRowDeleting != null)) {
+                    this.PA_C_PRESIDENTRowDeleting(this, new PA_C_PRESIDENTRowChangeEvent(((PA_C_PRESIDENTRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
+                XmlSchemaComplexType type = new XmlSchemaComplexType();
+                XmlSchemaSequence sequence = new XmlSchemaSequence();
+                UploadSettingDataSet ds = new UploadSettingDataSet();
+                XmlSchemaAny any1 = new XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                XmlSchemaAny any2 = new XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                XmlSchemaAttribute attribute1 = new XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                XmlSchemaAttribute attribute2 = new XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "PA_C_PRESIDENTDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    System.IO.MemoryStream s1 = new System.IO.MemoryStream();
+                    System.IO.MemoryStream s2 = new System.IO.MemoryStream();
+                    try {
+                        XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
         
