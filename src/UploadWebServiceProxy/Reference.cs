@@ -9,6 +9,84 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadWebService {
     
     
     /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="UploadWebServiceSoap", Namespace="http://selrotec.co.jp/PresidentASP/")]
+    public partial class UploadWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback GetUploadStatusOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetBackupServiceExcludeTodayOperationCompleted;
+        
+        /// <remarks/>
+        public event GetUploadStatusCompletedEventHandler GetUploadStatusCompleted;
+        
+        /// <remarks/>
+        public event GetBackupServiceExcludeTodayCompletedEventHandler GetBackupServiceExcludeTodayCompleted;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://selrotec.co.jp/PresidentASP/GetUploadStatus", RequestNamespace="http://selrotec.co.jp/PresidentASP/", ResponseNamespace="http://selrotec.co.jp/PresidentASP/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public UploadDataSet GetUploadStatus(string CD_AO, string CD_CPNY, string CD_PRODUCT) {
+            object[] results = this.Invoke("GetUploadStatus", new object[] {
+                        CD_AO,
+                        CD_CPNY,
+                        CD_PRODUCT});
+            return ((UploadDataSet)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetUploadStatusAsync(string CD_AO, string CD_CPNY, string CD_PRODUCT) {
+            this.GetUploadStatusAsync(CD_AO, CD_CPNY, CD_PRODUCT, null);
+        }
+        
+        /// <remarks/>
+        public void GetUploadStatusAsync(string CD_AO, string CD_CPNY, string CD_PRODUCT, object userState) {
+            if ((this.GetUploadStatusOperationCompleted == null)) {
+                this.GetUploadStatusOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUploadStatusOperationCompleted);
+            }
+            this.InvokeAsync("GetUploadStatus", new object[] {
+                        CD_AO,
+                        CD_CPNY,
+                        CD_PRODUCT}, this.GetUploadStatusOperationCompleted, userState);
+        }
+        
+        private void OnGetUploadStatusOperationCompleted(object arg) {
+            if ((this.GetUploadStatusCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetUploadStatusCompleted(this, new GetUploadStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://selrotec.co.jp/PresidentASP/GetBackupServiceExcludeToday", RequestNamespace="http://selrotec.co.jp/PresidentASP/", ResponseNamespace="http://selrotec.co.jp/PresidentASP/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public UploadDataSet GetBackupServiceExcludeToday() {
+            object[] results = this.Invoke("GetBackupServiceExcludeToday", new object[0]);
+            return ((UploadDataSet)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetBackupServiceExcludeTodayAsync() {
+            this.GetBackupServiceExcludeTodayAsync(null);
+        }
+        
+        /// <remarks/>
+        public void GetBackupServiceExcludeTodayAsync(object userState) {
+            if ((this.GetBackupServiceExcludeTodayOperationCompleted == null)) {
+                this.GetBackupServiceExcludeTodayOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetBackupServiceExcludeTodayOperationCompleted);
+            }
+            this.InvokeAsync("GetBackupServiceExcludeToday", new object[0], this.GetBackupServiceExcludeTodayOperationCompleted, userState);
+        }
+        
+        private void OnGetBackupServiceExcludeTodayOperationCompleted(object arg) {
+            if ((this.GetBackupServiceExcludeTodayCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetBackupServiceExcludeTodayCompleted(this, new GetBackupServiceExcludeTodayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+    }
+    
+    /// <remarks/>
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -43,6 +121,10 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadWebService {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
+    public delegate void GetUploadStatusCompletedEventHandler(object sender, GetUploadStatusCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class GetUploadStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -63,6 +145,10 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadWebService {
         }
     }
 
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
+    public delegate void GetBackupServiceExcludeTodayCompletedEventHandler(object sender, GetBackupServiceExcludeTodayCompletedEventArgs e);
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

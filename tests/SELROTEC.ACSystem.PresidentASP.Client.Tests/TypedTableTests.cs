@@ -4,7 +4,7 @@ using SELROTEC.ACSystem.PresidentASP.Client.UploadSettingWebService;
 using SELROTEC.ACSystem.PresidentASP.Client.UploadWebService;
 using Xunit;
 
-namespace SELROTEC.ACSystem.PresidentASP.Client.Tests
+namespace SELROTEC.ACSystem.PresidentASP.Tests
 {
     public class TypedTableTests
     {
