@@ -74,6 +74,27 @@ namespace SELROTEC.ACSystem.PresidentASP.Tests
         }
 
         [Fact]
+        public void CopiesAndChangesKeepTheirRowsInTheTypedTables()
+        {
+            var ds = new UploadDataSet();
+            ds.PA_T_UPLOADSTATUS.Rows.Add("00001", "C1", "P1", 20261210120000m, 2, "full", "fh", "fx", "diff", "dh", "dx", "full.tmp", "diff.tmp");
+            ds.PA_M_PRODUCT.Rows.Add("P1", null, 1m);
+            AddGuidProduct(ds, "C1", "P1");
+            var setting = new UploadSettingDataSet();
+            setting.PA_M_USER.Rows.Add(5, "user@example.com", "hash", 1m, 0m, 0m, 0, 0m, 20261201000000m);
+
+            var copy = (UploadDataSet)ds.Copy();
+            var changes = (UploadDataSet)ds.GetChanges();
+            var settingCopy = (UploadSettingDataSet)setting.Copy();
+            var tableCopy = (UploadDataSet.PA_T_UPLOADSTATUSDataTable)ds.PA_T_UPLOADSTATUS.Copy();
+
+            Assert.Equal("C1", ((UploadDataSet.PA_T_UPLOADSTATUSRow)copy.PA_T_UPLOADSTATUS.Rows[0]).CD_CPNY);
+            Assert.Equal("pwd-C1", ((UploadDataSet.PA_M_PRODUCTRow)changes.PA_M_PRODUCT.Rows[0]).GetPA_M_GUIDPRODUCTRows().Single().GUID_PWD);
+            Assert.Equal("user@example.com", ((UploadSettingDataSet.PA_M_USERRow)settingCopy.PA_M_USER.Rows[0]).EMAIL);
+            Assert.Equal("C1", ((UploadDataSet.PA_T_UPLOADSTATUSRow)tableCopy.Rows[0]).CD_CPNY);
+        }
+
+        [Fact]
         public void StandaloneTypedTablesTravelThroughXmlSerializer()
         {
             var status = new UploadDataSet.PA_T_PRESIDENTSTATUSDataTable();

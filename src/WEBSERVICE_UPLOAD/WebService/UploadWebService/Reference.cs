@@ -133,11 +133,62 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadWebService {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            UploadDataSet cln = ((UploadDataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
             global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
             this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
             stream.Position = 0;
             return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.tablePA_T_UPLOADSTATUS = ((PA_T_UPLOADSTATUSDataTable)(base.Tables["PA_T_UPLOADSTATUS"]));
+            if ((this.tablePA_T_UPLOADSTATUS != null)) {
+                this.tablePA_T_UPLOADSTATUS.InitVars();
+            }
+            this.tablePA_M_BACKUPSERVICE = ((PA_M_BACKUPSERVICEDataTable)(base.Tables["PA_M_BACKUPSERVICE"]));
+            if ((this.tablePA_M_BACKUPSERVICE != null)) {
+                this.tablePA_M_BACKUPSERVICE.InitVars();
+            }
+            this.tablePA_M_GUIDPRODUCT = ((PA_M_GUIDPRODUCTDataTable)(base.Tables["PA_M_GUIDPRODUCT"]));
+            if ((this.tablePA_M_GUIDPRODUCT != null)) {
+                this.tablePA_M_GUIDPRODUCT.InitVars();
+            }
+            this.tablePA_T_DOWNLOADSTATUS = ((PA_T_DOWNLOADSTATUSDataTable)(base.Tables["PA_T_DOWNLOADSTATUS"]));
+            if ((this.tablePA_T_DOWNLOADSTATUS != null)) {
+                this.tablePA_T_DOWNLOADSTATUS.InitVars();
+            }
+            this.tablePA_T_PRESIDENTSTATUS = ((PA_T_PRESIDENTSTATUSDataTable)(base.Tables["PA_T_PRESIDENTSTATUS"]));
+            if ((this.tablePA_T_PRESIDENTSTATUS != null)) {
+                this.tablePA_T_PRESIDENTSTATUS.InitVars();
+            }
+            this.tablePA_M_CPNY = ((PA_M_CPNYDataTable)(base.Tables["PA_M_CPNY"]));
+            if ((this.tablePA_M_CPNY != null)) {
+                this.tablePA_M_CPNY.InitVars();
+            }
+            this.tablePA_M_PRODUCT = ((PA_M_PRODUCTDataTable)(base.Tables["PA_M_PRODUCT"]));
+            if ((this.tablePA_M_PRODUCT != null)) {
+                this.tablePA_M_PRODUCT.InitVars();
+            }
+            this.tablePA_R_CPNY2CPNY_MAX = ((PA_R_CPNY2CPNY_MAXDataTable)(base.Tables["PA_R_CPNY2CPNY_MAX"]));
+            if ((this.tablePA_R_CPNY2CPNY_MAX != null)) {
+                this.tablePA_R_CPNY2CPNY_MAX.InitVars();
+            }
+            this.tablePA_R_CPNY2CPNY = ((PA_R_CPNY2CPNYDataTable)(base.Tables["PA_R_CPNY2CPNY"]));
+            if ((this.tablePA_R_CPNY2CPNY != null)) {
+                this.tablePA_R_CPNY2CPNY.InitVars();
+            }
+            this.tablePA_T_BCPFILESTATUS = ((PA_T_BCPFILESTATUSDataTable)(base.Tables["PA_T_BCPFILESTATUS"]));
+            if ((this.tablePA_T_BCPFILESTATUS != null)) {
+                this.tablePA_T_BCPFILESTATUS.InitVars();
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -864,6 +864,30 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadWebService {
             public event PA_T_UPLOADSTATUSRowChangeEventHandler PA_T_UPLOADSTATUSRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                PA_T_UPLOADSTATUSDataTable cln = ((PA_T_UPLOADSTATUSDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCD_AO = base.Columns["CD_AO"];
+                this.columnCD_CPNY = base.Columns["CD_CPNY"];
+                this.columnCD_PRODUCT = base.Columns["CD_PRODUCT"];
+                this.columnYMDHMS_UPLOAD = base.Columns["YMDHMS_UPLOAD"];
+                this.columnCAT_UPLOADSTATUS = base.Columns["CAT_UPLOADSTATUS"];
+                this.columnPATH_FULLBACKUP = base.Columns["PATH_FULLBACKUP"];
+                this.columnHASH_FULLBACKUP = base.Columns["HASH_FULLBACKUP"];
+                this.columnXML_FULLBACKUP = base.Columns["XML_FULLBACKUP"];
+                this.columnPATH_DIFFBACKUP = base.Columns["PATH_DIFFBACKUP"];
+                this.columnHASH_DIFFBACKUP = base.Columns["HASH_DIFFBACKUP"];
+                this.columnXML_DIFFBACKUP = base.Columns["XML_DIFFBACKUP"];
+                this.columnPATH_FULLBACKUPTEMP = base.Columns["PATH_FULLBACKUPTEMP"];
+                this.columnPATH_DIFFBACKUPTEMP = base.Columns["PATH_DIFFBACKUPTEMP"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCD_AO = new DataColumn("CD_AO", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnCD_AO);
@@ -1111,6 +1135,34 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadWebService {
             public event PA_M_BACKUPSERVICERowChangeEventHandler PA_M_BACKUPSERVICERowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                PA_M_BACKUPSERVICEDataTable cln = ((PA_M_BACKUPSERVICEDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCD_AO = base.Columns["CD_AO"];
+                this.columnCD_CPNY = base.Columns["CD_CPNY"];
+                this.columnCD_PRODUCT = base.Columns["CD_PRODUCT"];
+                this.columnYMDHMS_UPLOAD = base.Columns["YMDHMS_UPLOAD"];
+                this.columnFILE_FULLBACKUP = base.Columns["FILE_FULLBACKUP"];
+                this.columnHASH_FULLBACKUP = base.Columns["HASH_FULLBACKUP"];
+                this.columnXML_FULLBACKUP = base.Columns["XML_FULLBACKUP"];
+                this.columnFILE_DIFFBACKUP = base.Columns["FILE_DIFFBACKUP"];
+                this.columnHASH_DIFFBACKUP = base.Columns["HASH_DIFFBACKUP"];
+                this.columnXML_DIFFBACKUP = base.Columns["XML_DIFFBACKUP"];
+                this.columnDBVERSION = base.Columns["DBVERSION"];
+                this.columnOSLISENCE = base.Columns["OSLISENCE"];
+                this.columnNM_CPNY = base.Columns["NM_CPNY"];
+                this.columnGUID_PC = base.Columns["GUID_PC"];
+                this.columnSIZE_BACKUP_FULL = base.Columns["SIZE_BACKUP_FULL"];
+                this.columnSIZE_BACKUP_DIFF = base.Columns["SIZE_BACKUP_DIFF"];
+                this.columnCAT_BACKUPDATA = base.Columns["CAT_BACKUPDATA"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCD_AO = new DataColumn("CD_AO", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnCD_AO);
@@ -1258,6 +1310,22 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadWebService {
             public event PA_M_GUIDPRODUCTRowChangeEventHandler PA_M_GUIDPRODUCTRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                PA_M_GUIDPRODUCTDataTable cln = ((PA_M_GUIDPRODUCTDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCD_AO = base.Columns["CD_AO"];
+                this.columnCD_CPNY = base.Columns["CD_CPNY"];
+                this.columnCD_PRODUCT = base.Columns["CD_PRODUCT"];
+                this.columnGUID_PWD = base.Columns["GUID_PWD"];
+                this.columnIS_DELETEBACKUPSTATUS = base.Columns["IS_DELETEBACKUPSTATUS"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCD_AO = new DataColumn("CD_AO", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnCD_AO);
@@ -1343,6 +1411,18 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadWebService {
             public event PA_M_CPNYRowChangeEventHandler PA_M_CPNYRowDeleting;
             
             public event PA_M_CPNYRowChangeEventHandler PA_M_CPNYRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                PA_M_CPNYDataTable cln = ((PA_M_CPNYDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnIS_BUYBACKUPLICENSE = base.Columns["IS_BUYBACKUPLICENSE"];
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
@@ -1442,6 +1522,20 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadWebService {
             public event PA_M_PRODUCTRowChangeEventHandler PA_M_PRODUCTRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                PA_M_PRODUCTDataTable cln = ((PA_M_PRODUCTDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCD_PRODUCT = base.Columns["CD_PRODUCT"];
+                this.columnIS_HOJIN = base.Columns["IS_HOJIN"];
+                this.columnIS_KEIRIKBN = base.Columns["IS_KEIRIKBN"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCD_PRODUCT = new DataColumn("CD_PRODUCT", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnCD_PRODUCT);
@@ -1523,6 +1617,18 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadWebService {
             public event PA_R_CPNY2CPNY_MAXRowChangeEventHandler PA_R_CPNY2CPNY_MAXRowDeleting;
             
             public event PA_R_CPNY2CPNY_MAXRowChangeEventHandler PA_R_CPNY2CPNY_MAXRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                PA_R_CPNY2CPNY_MAXDataTable cln = ((PA_R_CPNY2CPNY_MAXDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnMAX_YM_MONTH = base.Columns["MAX_YM_MONTH"];
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
@@ -1638,6 +1744,22 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadWebService {
             public event PA_R_CPNY2CPNYRowChangeEventHandler PA_R_CPNY2CPNYRowDeleting;
             
             public event PA_R_CPNY2CPNYRowChangeEventHandler PA_R_CPNY2CPNYRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                PA_R_CPNY2CPNYDataTable cln = ((PA_R_CPNY2CPNYDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnYM_MONTH = base.Columns["YM_MONTH"];
+                this.columnCD_AO = base.Columns["CD_AO"];
+                this.columnCD_CPNY_FROM = base.Columns["CD_CPNY_FROM"];
+                this.columnIS_CPNY_FROM_HOJIN = base.Columns["IS_CPNY_FROM_HOJIN"];
+                this.columnCD_CPNY_TO = base.Columns["CD_CPNY_TO"];
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {

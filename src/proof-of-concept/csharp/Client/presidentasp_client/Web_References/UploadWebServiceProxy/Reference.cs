@@ -157,11 +157,67 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadSettingWebService {
         }
         
         [DebuggerNonUserCodeAttribute()]
+        public override DataSet Clone() {
+            UploadSettingDataSet cln = ((UploadSettingDataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
         protected override XmlSchema GetSchemaSerializable() {
             System.IO.MemoryStream stream = new System.IO.MemoryStream();
             this.WriteXmlSchema(new System.Xml.XmlTextWriter(stream, null));
             stream.Position = 0;
             return XmlSchema.Read(new System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.tablePA_R_PRODUCT2PRODUCTGR = ((PA_R_PRODUCT2PRODUCTGRDataTable)(base.Tables["PA_R_PRODUCT2PRODUCTGR"]));
+            this.tablePA_T_UPLOADSTATUS = ((PA_T_UPLOADSTATUSDataTable)(base.Tables["PA_T_UPLOADSTATUS"]));
+            if ((this.tablePA_T_UPLOADSTATUS != null)) {
+                this.tablePA_T_UPLOADSTATUS.InitVars();
+            }
+            this.tablePA_M_BACKUPSERVICE = ((PA_M_BACKUPSERVICEDataTable)(base.Tables["PA_M_BACKUPSERVICE"]));
+            if ((this.tablePA_M_BACKUPSERVICE != null)) {
+                this.tablePA_M_BACKUPSERVICE.InitVars();
+            }
+            this.tablePA_M_GUIDPRODUCT = ((PA_M_GUIDPRODUCTDataTable)(base.Tables["PA_M_GUIDPRODUCT"]));
+            if ((this.tablePA_M_GUIDPRODUCT != null)) {
+                this.tablePA_M_GUIDPRODUCT.InitVars();
+            }
+            this.tablePA_M_PRODUCT = ((PA_M_PRODUCTDataTable)(base.Tables["PA_M_PRODUCT"]));
+            if ((this.tablePA_M_PRODUCT != null)) {
+                this.tablePA_M_PRODUCT.InitVars();
+            }
+            this.tablePA_I_CRYPT = ((PA_I_CRYPTDataTable)(base.Tables["PA_I_CRYPT"]));
+            if ((this.tablePA_I_CRYPT != null)) {
+                this.tablePA_I_CRYPT.InitVars();
+            }
+            this.tablePA_T_PRESIDENTSTATUS = ((PA_T_PRESIDENTSTATUSDataTable)(base.Tables["PA_T_PRESIDENTSTATUS"]));
+            if ((this.tablePA_T_PRESIDENTSTATUS != null)) {
+                this.tablePA_T_PRESIDENTSTATUS.InitVars();
+            }
+            this.tableCNT_USERAUTH = ((CNT_USERAUTHDataTable)(base.Tables["CNT_USERAUTH"]));
+            if ((this.tableCNT_USERAUTH != null)) {
+                this.tableCNT_USERAUTH.InitVars();
+            }
+            this.tablePA_M_USERAUTH = ((PA_M_USERAUTHDataTable)(base.Tables["PA_M_USERAUTH"]));
+            if ((this.tablePA_M_USERAUTH != null)) {
+                this.tablePA_M_USERAUTH.InitVars();
+            }
+            this.tablePA_M_USER = ((PA_M_USERDataTable)(base.Tables["PA_M_USER"]));
+            if ((this.tablePA_M_USER != null)) {
+                this.tablePA_M_USER.InitVars();
+            }
+            this.tablePA_I_MAILTEMPLATE = ((PA_I_MAILTEMPLATEDataTable)(base.Tables["PA_I_MAILTEMPLATE"]));
+            if ((this.tablePA_I_MAILTEMPLATE != null)) {
+                this.tablePA_I_MAILTEMPLATE.InitVars();
+            }
+            this.tablePA_C_PRESIDENT = ((PA_C_PRESIDENTDataTable)(base.Tables["PA_C_PRESIDENT"]));
+            if ((this.tablePA_C_PRESIDENT != null)) {
+                this.tablePA_C_PRESIDENT.InitVars();
+            }
         }
         
         [DebuggerNonUserCodeAttribute()]
@@ -296,6 +352,26 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadSettingWebService {
             [DebuggerNonUserCodeAttribute()]
             public virtual System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                PA_M_USERDataTable cln = ((PA_M_USERDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSEQ_USER = base.Columns["SEQ_USER"];
+                this.columnEMAIL = base.Columns["EMAIL"];
+                this.columnHASH_PWD = base.Columns["HASH_PWD"];
+                this.columnIS_CAN_LOGIN = base.Columns["IS_CAN_LOGIN"];
+                this.columnIS_FIRSTTIME_LOGIN = base.Columns["IS_FIRSTTIME_LOGIN"];
+                this.columnYMDHMS_LOGINFAIL = base.Columns["YMDHMS_LOGINFAIL"];
+                this.columnCNT_LOGINFAIL = base.Columns["CNT_LOGINFAIL"];
+                this.columnIS_FORCECHANGE_PSWD = base.Columns["IS_FORCECHANGE_PSWD"];
+                this.columnYMDHMS_CHANGE_PSWD = base.Columns["YMDHMS_CHANGE_PSWD"];
             }
             
             [DebuggerNonUserCodeAttribute()]
@@ -1109,6 +1185,30 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadSettingWebService {
             }
             
             [DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                PA_T_UPLOADSTATUSDataTable cln = ((PA_T_UPLOADSTATUSDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCD_AO = base.Columns["CD_AO"];
+                this.columnCD_CPNY = base.Columns["CD_CPNY"];
+                this.columnCD_PRODUCT = base.Columns["CD_PRODUCT"];
+                this.columnYMDHMS_UPLOAD = base.Columns["YMDHMS_UPLOAD"];
+                this.columnCAT_UPLOADSTATUS = base.Columns["CAT_UPLOADSTATUS"];
+                this.columnPATH_FULLBACKUP = base.Columns["PATH_FULLBACKUP"];
+                this.columnHASH_FULLBACKUP = base.Columns["HASH_FULLBACKUP"];
+                this.columnXML_FULLBACKUP = base.Columns["XML_FULLBACKUP"];
+                this.columnPATH_DIFFBACKUP = base.Columns["PATH_DIFFBACKUP"];
+                this.columnHASH_DIFFBACKUP = base.Columns["HASH_DIFFBACKUP"];
+                this.columnXML_DIFFBACKUP = base.Columns["XML_DIFFBACKUP"];
+                this.columnPATH_FULLBACKUPTEMP = base.Columns["PATH_FULLBACKUPTEMP"];
+                this.columnPATH_DIFFBACKUPTEMP = base.Columns["PATH_DIFFBACKUPTEMP"];
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCD_AO = new DataColumn("CD_AO", typeof(string), null, System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCD_AO);
@@ -1307,6 +1407,33 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadSettingWebService {
             }
             
             [DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                PA_M_BACKUPSERVICEDataTable cln = ((PA_M_BACKUPSERVICEDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCD_AO = base.Columns["CD_AO"];
+                this.columnCD_CPNY = base.Columns["CD_CPNY"];
+                this.columnCD_PRODUCT = base.Columns["CD_PRODUCT"];
+                this.columnYMDHMS_UPLOAD = base.Columns["YMDHMS_UPLOAD"];
+                this.columnFILE_FULLBACKUP = base.Columns["FILE_FULLBACKUP"];
+                this.columnHASH_FULLBACKUP = base.Columns["HASH_FULLBACKUP"];
+                this.columnFILE_DIFFBACKUP = base.Columns["FILE_DIFFBACKUP"];
+                this.columnHASH_DIFFBACKUP = base.Columns["HASH_DIFFBACKUP"];
+                this.columnXML_DIFFBACKUP = base.Columns["XML_DIFFBACKUP"];
+                this.columnDBVERSION = base.Columns["DBVERSION"];
+                this.columnOSLISENCE = base.Columns["OSLISENCE"];
+                this.columnXML_FULLBACKUP = base.Columns["XML_FULLBACKUP"];
+                this.columnNM_CPNY = base.Columns["NM_CPNY"];
+                this.columnGUID_PC = base.Columns["GUID_PC"];
+                this.columnSIZE_BACKUP_FULL = base.Columns["SIZE_BACKUP_FULL"];
+                this.columnSIZE_BACKUP_DIFF = base.Columns["SIZE_BACKUP_DIFF"];
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCD_AO = new DataColumn("CD_AO", typeof(string), null, System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCD_AO);
@@ -1412,6 +1539,22 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadSettingWebService {
             }
             
             [DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                PA_M_GUIDPRODUCTDataTable cln = ((PA_M_GUIDPRODUCTDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCD_AO = base.Columns["CD_AO"];
+                this.columnCD_CPNY = base.Columns["CD_CPNY"];
+                this.columnGUID_PWD = base.Columns["GUID_PWD"];
+                this.columnCD_PRODUCT = base.Columns["CD_PRODUCT"];
+                this.columnIS_DELETEBACKUPSTATUS = base.Columns["IS_DELETEBACKUPSTATUS"];
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCD_AO = new DataColumn("CD_AO", typeof(string), null, System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCD_AO);
@@ -1456,6 +1599,18 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadSettingWebService {
                 get {
                     return this.columnCD_PRODUCT;
                 }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                PA_M_PRODUCTDataTable cln = ((PA_M_PRODUCTDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCD_PRODUCT = base.Columns["CD_PRODUCT"];
             }
             
             [DebuggerNonUserCodeAttribute()]
@@ -1522,6 +1677,21 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadSettingWebService {
                 get {
                     return this.columnDAYS;
                 }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                PA_I_CRYPTDataTable cln = ((PA_I_CRYPTDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSEQ_CRYPT = base.Columns["SEQ_CRYPT"];
+                this.columnCRYPTKEY = base.Columns["CRYPTKEY"];
+                this.columnCRYPTIV = base.Columns["CRYPTIV"];
+                this.columnDAYS = base.Columns["DAYS"];
             }
             
             [DebuggerNonUserCodeAttribute()]
@@ -1651,6 +1821,27 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadSettingWebService {
             }
             
             [DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                PA_T_PRESIDENTSTATUSDataTable cln = ((PA_T_PRESIDENTSTATUSDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCD_AO = base.Columns["CD_AO"];
+                this.columnCD_CPNY = base.Columns["CD_CPNY"];
+                this.columnCD_PRODUCT = base.Columns["CD_PRODUCT"];
+                this.columnCAT_RESTORESTATUS = base.Columns["CAT_RESTORESTATUS"];
+                this.columnYMDHMS_RESTORE = base.Columns["YMDHMS_RESTORE"];
+                this.columnNM_DBSERVER = base.Columns["NM_DBSERVER"];
+                this.columnNM_INSTANCE = base.Columns["NM_INSTANCE"];
+                this.columnPATH_FULLBACKUPTEMP = base.Columns["PATH_FULLBACKUPTEMP"];
+                this.columnPATH_DIFFBACKUPTEMP = base.Columns["PATH_DIFFBACKUPTEMP"];
+                this.columnYMDHMS_UPLOAD = base.Columns["YMDHMS_UPLOAD"];
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnCD_AO = new DataColumn("CD_AO", typeof(string), null, System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCD_AO);
@@ -1705,6 +1896,18 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadSettingWebService {
                 get {
                     return this.columnCNT_USERAUTH;
                 }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                CNT_USERAUTHDataTable cln = ((CNT_USERAUTHDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCNT_USERAUTH = base.Columns["CNT_USERAUTH"];
             }
             
             [DebuggerNonUserCodeAttribute()]
@@ -1780,6 +1983,22 @@ namespace SELROTEC.ACSystem.PresidentASP.Client.UploadSettingWebService {
                 get {
                     return this.columnIS_ADMIN;
                 }
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                PA_M_USERAUTHDataTable cln = ((PA_M_USERAUTHDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSEQ_USER = base.Columns["SEQ_USER"];
+                this.columnCD_AO = base.Columns["CD_AO"];
+                this.columnCD_CPNY = base.Columns["CD_CPNY"];
+                this.columnSEQ_PRODUCTGR = base.Columns["SEQ_PRODUCTGR"];
+                this.columnIS_ADMIN = base.Columns["IS_ADMIN"];
             }
             
             [DebuggerNonUserCodeAttribute()]
