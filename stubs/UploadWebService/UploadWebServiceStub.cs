@@ -70,6 +70,7 @@ namespace SELROTEC.ACSystem.PresidentASP.Stubs
                 catch (Exception e)
                 {
                     Console.Error.WriteLine(e);
+                    context.Response.StatusCode = 500;
                 }
                 finally
                 {

@@ -93,6 +93,16 @@ namespace SELROTEC.ACSystem.PresidentASP.Tests
         }
 
         [Fact]
+        public void RequestThatIsNoSoapCallIsAnsweredAsAnError()
+        {
+            var service = this.StartService(new UploadDataSet());
+
+            var thrown = Assert.Throws<WebException>(() => new WebClient().DownloadString(service.Url));
+
+            Assert.Equal(HttpStatusCode.InternalServerError, ((HttpWebResponse)thrown.Response).StatusCode);
+        }
+
+        [Fact]
         public async Task CallWhereNothingListensCompletesWithError()
         {
             var service = new UploadWebService { Url = FreeUrl() };
